@@ -30,9 +30,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnGetMmsImageNameExistOperationCompleted(object arg) {
-            if ((this.cf != null)) {
+            if ((this.GetMmsImageNameExistCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cf(this, new GetMmsImageNameExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMmsImageNameExistCompleted(this, new GetMmsImageNameExistCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -80,9 +80,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnSetMmsImageInsertOperationCompleted(object arg) {
-            if ((this.cg != null)) {
+            if ((this.SetMmsImageInsertCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cg(this, new SetMmsImageInsertCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetMmsImageInsertCompleted(this, new SetMmsImageInsertCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -128,9 +128,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnSetMmsImageClientInsertOperationCompleted(object arg) {
-            if ((this.ch != null)) {
+            if ((this.SetMmsImageClientInsertCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ch(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetMmsImageClientInsertCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -178,9 +178,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnSetMmsImageAuthorInsertOperationCompleted(object arg) {
-            if ((this.ci != null)) {
+            if ((this.SetMmsImageAuthorInsertCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ci(this, new SetMmsImageAuthorInsertCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetMmsImageAuthorInsertCompleted(this, new SetMmsImageAuthorInsertCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -255,9 +255,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnSetMmsMessageGreatSendingOperationCompleted(object arg) {
-            if ((this.cj != null)) {
+            if ((this.SetMmsMessageGreatSendingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cj(this, new SetMmsMessageGreatSendingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetMmsMessageGreatSendingCompleted(this, new SetMmsMessageGreatSendingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -302,9 +302,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnSetMmsSendCallFirstDecisionCountOperationCompleted(object arg) {
-            if ((this.ck != null)) {
+            if ((this.SetMmsSendCallFirstDecisionCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ck(this, new SetMmsSendCallFirstDecisionCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetMmsSendCallFirstDecisionCountCompleted(this, new SetMmsSendCallFirstDecisionCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -349,9 +349,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnSetMmsImageShopDateUpdateOperationCompleted(object arg) {
-            if ((this.cl != null)) {
+            if ((this.SetMmsImageShopDateUpdateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cl(this, new SetMmsImageShopDateUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetMmsImageShopDateUpdateCompleted(this, new SetMmsImageShopDateUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -396,9 +396,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnGetMmsMessageDistinctListSelectOperationCompleted(object arg) {
-            if ((this.cm != null)) {
+            if ((this.GetMmsMessageDistinctListSelectCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cm(this, new GetMmsMessageDistinctListSelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMmsMessageDistinctListSelectCompleted(this, new GetMmsMessageDistinctListSelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -451,9 +451,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnGetMmsMessageSendCountSelectOperationCompleted(object arg) {
-            if ((this.cn != null)) {
+            if ((this.GetMmsMessageSendCountSelectCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cn(this, new GetMmsMessageSendCountSelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMmsMessageSendCountSelectCompleted(this, new GetMmsMessageSendCountSelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -501,9 +501,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnGetMmsMessageDistinctDetailSelectOperationCompleted(object arg) {
-            if ((this.co != null)) {
+            if ((this.GetMmsMessageDistinctDetailSelectCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.co(this, new GetMmsMessageDistinctDetailSelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMmsMessageDistinctDetailSelectCompleted(this, new GetMmsMessageDistinctDetailSelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -31,9 +31,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnSetSmsAutoSendSupplyInsertUpdateOperationCompleted(object arg) {
-            if ((this.ax != null)) {
+            if ((this.SetSmsAutoSendSupplyInsertUpdateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ax(this, new SetSmsAutoSendSupplyInsertUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetSmsAutoSendSupplyInsertUpdateCompleted(this, new SetSmsAutoSendSupplyInsertUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -102,9 +102,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnSetSmsAutoSendVisit6InsertUpdateOperationCompleted(object arg) {
-            if ((this.ay != null)) {
+            if ((this.SetSmsAutoSendVisit6InsertUpdateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ay(this, new SetSmsAutoSendVisit6InsertUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetSmsAutoSendVisit6InsertUpdateCompleted(this, new SetSmsAutoSendVisit6InsertUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -173,9 +173,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnSetSmsAutoSendVisit12InsertUpdateOperationCompleted(object arg) {
-            if ((this.az != null)) {
+            if ((this.SetSmsAutoSendVisit12InsertUpdateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.az(this, new SetSmsAutoSendVisit12InsertUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetSmsAutoSendVisit12InsertUpdateCompleted(this, new SetSmsAutoSendVisit12InsertUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -220,9 +220,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnGetSmsAutoSendSelectOperationCompleted(object arg) {
-            if ((this.ba != null)) {
+            if ((this.GetSmsAutoSendSelectCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ba(this, new GetSmsAutoSendSelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSmsAutoSendSelectCompleted(this, new GetSmsAutoSendSelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -64,9 +64,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnSetMmsAutoSendSupplyInsertUpdateOperationCompleted(object arg) {
-            if ((this.cy != null)) {
+            if ((this.SetMmsAutoSendSupplyInsertUpdateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cy(this, new SetMmsAutoSendSupplyInsertUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetMmsAutoSendSupplyInsertUpdateCompleted(this, new SetMmsAutoSendSupplyInsertUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -147,9 +147,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnSetMmsAutoSendVisit6InsertUpdateOperationCompleted(object arg) {
-            if ((this.cz != null)) {
+            if ((this.SetMmsAutoSendVisit6InsertUpdateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cz(this, new SetMmsAutoSendVisit6InsertUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetMmsAutoSendVisit6InsertUpdateCompleted(this, new SetMmsAutoSendVisit6InsertUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -230,9 +230,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnSetMmsAutoSendVisit12InsertUpdateOperationCompleted(object arg) {
-            if ((this.da != null)) {
+            if ((this.SetMmsAutoSendVisit12InsertUpdateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.da(this, new SetMmsAutoSendVisit12InsertUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetMmsAutoSendVisit12InsertUpdateCompleted(this, new SetMmsAutoSendVisit12InsertUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -274,9 +274,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnGetShopMemberNameOperationCompleted(object arg) {
-            if ((this.db != null)) {
+            if ((this.GetShopMemberNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.db(this, new GetShopMemberNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetShopMemberNameCompleted(this, new GetShopMemberNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -325,9 +325,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnGetMmsDecisionWonOperationCompleted(object arg) {
-            if ((this.dc != null)) {
+            if ((this.GetMmsDecisionWonCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dc(this, new GetMmsDecisionWonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMmsDecisionWonCompleted(this, new GetMmsDecisionWonCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -374,9 +374,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnGetMmsDecisionWon1OperationCompleted(object arg) {
-            if ((this.dd != null)) {
+            if ((this.GetMmsDecisionWon1Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dd(this, new GetMmsDecisionWon1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMmsDecisionWon1Completed(this, new GetMmsDecisionWon1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -421,9 +421,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnSetMmsShopCallCashSaveInsertOperationCompleted(object arg) {
-            if ((this.de != null)) {
+            if ((this.SetMmsShopCallCashSaveInsertCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.de(this, new SetMmsShopCallCashSaveInsertCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetMmsShopCallCashSaveInsertCompleted(this, new SetMmsShopCallCashSaveInsertCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

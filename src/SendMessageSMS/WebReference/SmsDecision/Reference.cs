@@ -252,9 +252,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
 
         private void OnGetEmailCustomerDetailSelectOperationCompleted(object arg) {
-            if ((this.bd != null)) {
+            if ((this.GetEmailCustomerDetailSelectCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bd(this, new GetEmailCustomerDetailSelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetEmailCustomerDetailSelectCompleted(this, new GetEmailCustomerDetailSelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -299,9 +299,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnSetSendCallFirstDecisionCountOperationCompleted(object arg) {
-            if ((this.be != null)) {
+            if ((this.SetSendCallFirstDecisionCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new SetSendCallFirstDecisionCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetSendCallFirstDecisionCountCompleted(this, new SetSendCallFirstDecisionCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -350,9 +350,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnSetSendCallFirstDecisionUpdateOperationCompleted(object arg) {
-            if ((this.bf != null)) {
+            if ((this.SetSendCallFirstDecisionUpdateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetSendCallFirstDecisionUpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -394,9 +394,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnGetSendCallSmsDecisionOperationCompleted(object arg) {
-            if ((this.bg != null)) {
+            if ((this.GetSendCallSmsDecisionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new GetSendCallSmsDecisionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSendCallSmsDecisionCompleted(this, new GetSendCallSmsDecisionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -36,9 +36,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnGetSmsMonthCallCountOperationCompleted(object arg) {
-            if ((this.t != null)) {
+            if ((this.GetSmsMonthCallCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t(this, new GetSmsMonthCallCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSmsMonthCallCountCompleted(this, new GetSmsMonthCallCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -84,9 +84,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnGetMmsMonthCallCountOperationCompleted(object arg) {
-            if ((this.u != null)) {
+            if ((this.GetMmsMonthCallCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.u(this, new GetMmsMonthCallCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMmsMonthCallCountCompleted(this, new GetMmsMonthCallCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -125,9 +125,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnGetSmsDecisionBitToSendCallCountOperationCompleted(object arg) {
-            if ((this.v != null)) {
+            if ((this.GetSmsDecisionBitToSendCallCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.v(this, new GetSmsDecisionBitToSendCallCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSmsDecisionBitToSendCallCountCompleted(this, new GetSmsDecisionBitToSendCallCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -166,9 +166,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnGetMmsDecisionBitToSendCallCashOperationCompleted(object arg) {
-            if ((this.w != null)) {
+            if ((this.GetMmsDecisionBitToSendCallCashCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.w(this, new GetMmsDecisionBitToSendCallCashCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMmsDecisionBitToSendCallCashCompleted(this, new GetMmsDecisionBitToSendCallCashCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -211,9 +211,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnSetSmsMessageOperationCompleted(object arg) {
-            if ((this.x != null)) {
+            if ((this.SetSmsMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.x(this, new SetSmsMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetSmsMessageCompleted(this, new SetSmsMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -253,9 +253,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnGetSmsMessageCountOperationCompleted(object arg) {
-            if ((this.y != null)) {
+            if ((this.GetSmsMessageCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.y(this, new GetSmsMessageCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSmsMessageCountCompleted(this, new GetSmsMessageCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -304,9 +304,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnGetSmsMessageListOperationCompleted(object arg) {
-            if ((this.z != null)) {
+            if ((this.GetSmsMessageListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.z(this, new GetSmsMessageListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSmsMessageListCompleted(this, new GetSmsMessageListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -346,9 +346,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnSetSmsMessageDeleteOperationCompleted(object arg) {
-            if ((this.aa != null)) {
+            if ((this.SetSmsMessageDeleteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new SetSmsMessageDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetSmsMessageDeleteCompleted(this, new SetSmsMessageDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -412,9 +412,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnSetSmsMessageSendingOperationCompleted(object arg) {
-            if ((this.ab != null)) {
+            if ((this.SetSmsMessageSendingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new SetSmsMessageSendingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetSmsMessageSendingCompleted(this, new SetSmsMessageSendingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -254,9 +254,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnGetSmsCustomerDetailSelectOperationCompleted(object arg) {
-            if ((this.bb != null)) {
+            if ((this.GetSmsCustomerDetailSelectCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bb(this, new GetSmsCustomerDetailSelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSmsCustomerDetailSelectCompleted(this, new GetSmsCustomerDetailSelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -11,9 +11,9 @@ namespace OMS_Client.SmsDecisionShop {
     public partial class SmsDecision : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OnGetEmailMessageVisit612SelectOperationCompleted(object arg) {
-            if ((this.am != null)) {
+            if ((this.GetEmailMessageVisit612SelectCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.am(this, new GetEmailMessageVisit612SelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetEmailMessageVisit612SelectCompleted(this, new GetEmailMessageVisit612SelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -53,9 +53,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnGetSmsMessageDistinctListSelectOperationCompleted(object arg) {
-            if ((this.an != null)) {
+            if ((this.GetSmsMessageDistinctListSelectCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.an(this, new GetSmsMessageDistinctListSelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSmsMessageDistinctListSelectCompleted(this, new GetSmsMessageDistinctListSelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -98,9 +98,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnGetSmsMessageDistinctDetailSelectOperationCompleted(object arg) {
-            if ((this.ao != null)) {
+            if ((this.GetSmsMessageDistinctDetailSelectCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ao(this, new GetSmsMessageDistinctDetailSelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSmsMessageDistinctDetailSelectCompleted(this, new GetSmsMessageDistinctDetailSelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -146,9 +146,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnGetSmsMessageSendCountSelectOperationCompleted(object arg) {
-            if ((this.ap != null)) {
+            if ((this.GetSmsMessageSendCountSelectCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ap(this, new GetSmsMessageSendCountSelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSmsMessageSendCountSelectCompleted(this, new GetSmsMessageSendCountSelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -185,9 +185,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnGetSmsReservationDistinctListSelectOperationCompleted(object arg) {
-            if ((this.aq != null)) {
+            if ((this.GetSmsReservationDistinctListSelectCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aq(this, new GetSmsReservationDistinctListSelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSmsReservationDistinctListSelectCompleted(this, new GetSmsReservationDistinctListSelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -227,9 +227,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnSetSmsReservationDistinctListDeleteOperationCompleted(object arg) {
-            if ((this.ar != null)) {
+            if ((this.SetSmsReservationDistinctListDeleteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ar(this, new SetSmsReservationDistinctListDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetSmsReservationDistinctListDeleteCompleted(this, new SetSmsReservationDistinctListDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -269,9 +269,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnGetSmsReservationDetailSelectOperationCompleted(object arg) {
-            if ((this.at != null)) {
+            if ((this.GetSmsReservationDetailSelectCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.at(this, new GetSmsReservationDetailSelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSmsReservationDetailSelectCompleted(this, new GetSmsReservationDetailSelectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -305,9 +305,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnSetSmsReservationDetailDeleteOperationCompleted(object arg) {
-            if ((this.au != null)) {
+            if ((this.SetSmsReservationDetailDeleteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.au(this, new SetSmsReservationDetailDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetSmsReservationDetailDeleteCompleted(this, new SetSmsReservationDetailDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -350,9 +350,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnSetCustomerSmsBitUpdateOperationCompleted(object arg) {
-            if ((this.av != null)) {
+            if ((this.SetCustomerSmsBitUpdateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.av(this, new SetCustomerSmsBitUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetCustomerSmsBitUpdateCompleted(this, new SetCustomerSmsBitUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -413,9 +413,9 @@ namespace OMS_Client.SmsDecisionShop {
         }
         
         private void OnSetSmsAutoSendBirthInsertUpdateOperationCompleted(object arg) {
-            if ((this.aw != null)) {
+            if ((this.SetSmsAutoSendBirthInsertUpdateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aw(this, new SetSmsAutoSendBirthInsertUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetSmsAutoSendBirthInsertUpdateCompleted(this, new SetSmsAutoSendBirthInsertUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
