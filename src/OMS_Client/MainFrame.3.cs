@@ -16,21 +16,6 @@ namespace OMS_Client
 	/// </summary>
 	public partial class MainFrame : System.Windows.Forms.Form
 	{
-		private System.Windows.Forms.MenuItem menuAccount;
-		private System.Windows.Forms.MenuItem menuBuying;
-		private System.Windows.Forms.MenuItem menuShopGoodsSearch;
-		private System.Windows.Forms.MenuItem menuCustomerSelect;
-		private System.Windows.Forms.MenuItem menuCustomerInsert;
-		private System.Windows.Forms.MenuItem menuSimpleSale;
-		private System.Windows.Forms.MenuItem menuCheobangPrint;
-		private System.Windows.Forms.MenuItem menuYongsuPrint;
-		private System.Windows.Forms.MenuItem menuCreditSell;
-		private System.Windows.Forms.MenuItem menuYearYongSuPrint;
-		private System.Windows.Forms.MenuItem menuCheobangPorwerPrint;
-		private System.Windows.Forms.MenuItem menuYCCP;
-		private System.Windows.Forms.MenuItem menuGiftPrinter;
-		private System.Windows.Forms.MenuItem menuCashBoxOpen;
-		private OMS_Customer.Customer_Visit_form customer_Visit_form1;
 
 
 		//제품 도매 상품 검색
@@ -50,7 +35,6 @@ namespace OMS_Client
 			a_form3.ShowDialog(this);
 		}
 
-		private OMS_Business.Business biz;
 
 		//자주 사용하는 메뉴
 		private void toolBar1_ButtonClick(object sender, System.Windows.Forms.ToolBarButtonClickEventArgs e)

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Management;
-using OMS_Client.WebReference;
 
 namespace OMS_Client
 {

@@ -117,6 +117,5 @@ namespace OMS_Client
         }
         #endregion
 
-        delegate void SetStatusPanel0Callback2(string m_StatusText);
     }
 }
