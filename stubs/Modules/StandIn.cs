@@ -28,7 +28,6 @@ namespace OMS_StandIn
 	public class StandInControl : System.Windows.Forms.UserControl
 	{
 		private Label labRequest = new Label();
-		private string m_LastRequest = string.Empty;
 
 		public StandInControl(string m_name, params object[] m_args)
 		{
@@ -39,17 +38,8 @@ namespace OMS_StandIn
 			this.Controls.Add(labRequest);
 		}
 
-		/// <summary>
-		/// 마지막으로 받은 요청
-		/// </summary>
-		public string LastRequest
-		{
-			get { return m_LastRequest; }
-		}
-
 		protected void SetRequest(string m_request)
 		{
-			m_LastRequest = m_request;
 			labRequest.Text = this.Name + " - 대체 화면\n\n요청: " + m_request;
 		}
 	}
