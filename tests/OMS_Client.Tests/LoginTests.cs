@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using OMS_Business;
@@ -16,10 +18,13 @@ namespace OMS_Client.Tests
 		/// <summary>
 		/// 모달 메시지 상자를 닫으면서 그 문구를 모읍니다.
 		/// </summary>
+		private static Timer tr;
+
 		private static List<string> CloseMessageBoxes(Form owner)
 		{
 			List<string> texts = new List<string>();
-			Timer tr = new Timer();
+			if (tr != null) tr.Dispose();
+			tr = new Timer();
 			tr.Interval = 200;
 			tr.Tick += delegate
 			{
@@ -50,11 +55,78 @@ namespace OMS_Client.Tests
 		{
 			return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 		}
+
+		/// <summary>
+		/// HQ 서버 대체에 로그인해 보고, 떠 있던 메시지 상자 문구를 돌려줍니다.
+		/// </summary>
+		private static string LoginWith(string m_id, string m_password, out bool m_loginPanelVisible)
+		{
+			Login login = new Login();
+			login.Show();
+			Application.DoEvents();
+			GetField<TextBox>(login, "txtLoginID").Text = m_id;
+			GetField<TextBox>(login, "txtLoginPassword").Text = m_password;
+			List<string> texts = CloseMessageBoxes(login);
+			GetField<Button>(login, "btnLogin").PerformClick();
+			m_loginPanelVisible = GetField<Panel>(login, "panelLogin").Visible && !GetField<Panel>(login, "panelStart").Visible;
+			login.Dispose();
+			return string.Join("\n", texts);
+		}
 		#endregion
+
+		[Fact]
+		public void WrongPasswordShowsServerRefusal()
+		{
+			if (Child.Run(this)) return;
+			MessageText message = new MessageText();
+			bool m_loginPanelVisible;
+			string m_texts = LoginWith("shop01", "9999", out m_loginPanelVisible);
+			Assert.Contains(message.LoginFormLoginCheckM2, m_texts);
+			Assert.DoesNotContain(message.LoginFormLoginCheckAuthorM2, m_texts);
+			Assert.True(m_loginPanelVisible);
+		}
+
+		[Fact]
+		public void KnownShopReachesLicenceCheckAndIsRefused()
+		{
+			if (Child.Run(this)) return;
+			MessageText message = new MessageText();
+			bool m_loginPanelVisible;
+			string m_texts = LoginWith("shop01", "1234", out m_loginPanelVisible);
+			Assert.Contains(message.LoginFormLoginCheckAuthorM2, m_texts);
+			Assert.DoesNotContain("Error", m_texts);
+			Assert.True(m_loginPanelVisible);
+		}
+
+		[Fact]
+		public void DifferentVersionStartsUpdaterAndEnds()
+		{
+			// 프로그램을 따로 실행합니다: 버전이 다르면 Login이 업데이트 프로그램을 띄우고 Environment.Exit 합니다.
+			string m_dir = Path.Combine(Path.GetTempPath(), "oms_update_" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(m_dir);
+			foreach (string m_file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory))
+			{
+				File.Copy(m_file, Path.Combine(m_dir, Path.GetFileName(m_file)));
+			}
+			IniProcess ini = new IniProcess();
+			ini.IniWriteValue("Version", "OMS_Client.exe", "0.9.0.0", Path.Combine(m_dir, "OMS_Version.ini"));
+			string m_info = Path.Combine(m_dir, "OMS_Info.ini");
+			ini.IniWriteValue("LoginID", "IdSave", "ON", m_info);
+			ini.IniWriteValue("LoginID", "ID", "shop01", m_info);
+			ini.IniWriteValue("LoginID", "PW", "1234", m_info);
+
+			Process p = Process.Start(new ProcessStartInfo("mono", Path.Combine(m_dir, "OMS_Client.exe")) { UseShellExecute = false });
+			Assert.True(p.WaitForExit(60000));
+			Assert.Equal(0, p.ExitCode);
+			Assert.True(File.Exists(Path.Combine(m_dir, "OMS_AutoUpdate.log")));
+			Assert.Equal("1234", ini.IniReadValue("LoginID", "PW", m_info));
+			Directory.Delete(m_dir, true);
+		}
 
 		[Fact]
 		public void EmptyIdOrPasswordShowsMessageAndStaysOnLoginPanel()
 		{
+			if (Child.Run(this)) return;
 			MessageText message = new MessageText();
 			Login login = new Login();
 			login.Show();

@@ -408,7 +408,7 @@ namespace OMS_Client
             if (m_count > 0)
             {
                 System.Diagnostics.Process sp = new System.Diagnostics.Process();
-                sp.StartInfo.WorkingDirectory = Application.StartupPath + "\\";
+                sp.StartInfo.WorkingDirectory = Application.StartupPath;
                 sp.StartInfo.FileName = au.GetOMSAutoUpdate_appName();
                 sp.Start();
                 ini.IniWriteValue("LoginID", "PW", txtLoginPassword.Text.Trim(), m_infoPath);
@@ -689,7 +689,7 @@ namespace OMS_Client
                                                          + " -P " + QuoteArgument(m_pwd)
                                                          + " -d " + QuoteArgument(m_database)
                                                          + " -i " + QuoteArgument(dr["ClientSqlUpdate_fileName"].ToString());
-                                    psi.WorkingDirectory = Application.StartupPath + "\\";
+                                    psi.WorkingDirectory = Application.StartupPath;
                                     psi.UseShellExecute = false;
                                     psi.RedirectStandardInput = true;
                                     psi.RedirectStandardOutput = true;
