@@ -1,6 +1,7 @@
 #!/bin/bash
 # 대체 서비스를 띄운 채로 명령 하나를 실행합니다 (README의 시작/테스트 명령).
 #   HQ 서버 대체(stubs/HqServer, 127.0.0.1:8092): 매번 stubs/HqServer/HqData.xml에서 새로 시작합니다.
+#   MariaDB(127.0.0.1:3306): 매장 데이터베이스 oms_shop(아이디 oms)을 매번 src/Database의 표와 본보기 데이터로 새로 만듭니다.
 #   stubs/programs: 프로그램이 시작하는 외부 프로그램의 대체 스크립트를 PATH 앞에 둡니다.
 # DISPLAY가 없으면 xvfb-run(1280x1024) 안에서 실행합니다. 끝나면 띄운 서비스를 멈춥니다.
 cd "$(dirname "$0")/.." || exit 1
@@ -23,6 +24,21 @@ cp stubs/HqServer/HqData.xml $RUN/HqData.xml
 mono stubs/HqServer/bin/Debug/net48/HqServer.exe 8092 $RUN/HqData.xml > $RUN/HqServer.log 2>&1 &
 pids+=($!)
 wait_port 8092 || exit 1
+
+dotnet build src/OMS_Client.csproj -nologo -v q || exit 1
+DB=$RUN/mariadb
+[ -d $DB/mysql ] || mariadb-install-db --datadir=$DB --user=root > $RUN/mariadb-install.log 2>&1 || exit 1
+mariadbd --datadir=$DB --user=root --bind-address=127.0.0.1 --port=3306 --socket=$RUN/mysqld.sock --pid-file=$RUN/mysqld.pid > $RUN/mariadb.log 2>&1 &
+pids+=($!)
+wait_port 3306 || exit 1
+SQL="mariadb --socket=$RUN/mysqld.sock -uroot"
+$SQL -e "DROP DATABASE IF EXISTS oms_shop; CREATE DATABASE oms_shop CHARACTER SET utf8mb4;
+	CREATE USER IF NOT EXISTS 'oms'@'127.0.0.1' IDENTIFIED BY 'oms'; GRANT ALL ON oms_shop.* TO 'oms'@'127.0.0.1';" || exit 1
+$SQL oms_shop < src/Database/OMS_Shop.sql || exit 1
+# 오늘 앞뒤 이레의 음력 날짜(프로그램의 LunisolarDate로 셈)
+csharp -r:src/bin/Debug/net48/OMS_Client.exe -e 'for (int i = -7; i <= 7; i++) { DateTime d = DateTime.Today.AddDays(i); OMS_Client.LunisolarDate l = OMS_Client.LunisolarDate.ConvertFromSolarDate(d);
+	Console.WriteLine("INSERT INTO LunarToSolar (solar_date, lunar_date, leap_month, terrestrial) VALUES (\"{0:yyyy-MM-dd}\", \"{1:0000}-{2:00}-{3:00}\", {4}, \"{5}\");", d, l.Year, l.Month, l.Day, l.LeapMonth ? 1 : 0, l.Terrestrial); }' | $SQL oms_shop || exit 1
+$SQL oms_shop < src/Database/OMS_ShopSample.sql || exit 1
 
 export PATH=$ROOT/stubs/programs:$PATH MONO_IOMAP=all
 if [ -z "$DISPLAY" ]; then

@@ -20,7 +20,7 @@ namespace HqServer
 			Table("Version", "VersionKind", "FileName", "Version");
 			Table("Setting", "Name", "Value");
 			Table("SendPrice", "SendType", "Price:int");
-			Table("ClientSqlUpdate", "ClientSqlUpdate_idx:int", "ClientSqlUpdate_fileName");
+			Table("ClientSqlUpdate", "ClientSqlUpdate_idx:int", "ClientSqlUpdate_fileName", "ClientSqlUpdate_sql");
 			Table("ClientSqlUpdateReport", "ClientSqlUpdate_idx:int", "Shop_idx:int", "CompleteBit:bool", "MessageOutPut", "MessageError");
 			Table("ShopNotice", "ShopNotice_idx:int", "Shop_idx:int", "ShopNotice_title", "ShopNotice_content", "ShopNotice_startDate:date", "ShopNotice_endDate:date");
 			Table("ShopNoticeOpen", "ShopNotice_idx:int", "Shop_idx:int", "Member_idx:int", "OperatingSystem", "Csname", "MacAddress", "IpAddress", "OpenDate:date");
@@ -96,6 +96,18 @@ namespace HqServer
 			else sb.Append("<h3>" + System.Security.SecurityElement.Escape(dr[0]["ShopNotice_title"].ToString()) + "</h3><p>"
 				+ System.Security.SecurityElement.Escape(dr[0]["ShopNotice_content"].ToString()) + "</p>");
 			return sb.Append("</body></html>").ToString();
+		}
+
+		/// <summary>
+		/// 클라이언트 SQL 업데이트 파일 (UpdatePath 아래, Login.GetClientSqlUpdate가 내려받습니다). 없으면 null
+		/// </summary>
+		public string GetUpdateFile(string m_fileName)
+		{
+			foreach (DataRow dr in ds.Tables["ClientSqlUpdate"].Rows)
+			{
+				if (dr["ClientSqlUpdate_fileName"].ToString() == m_fileName) return dr["ClientSqlUpdate_sql"].ToString();
+			}
+			return null;
 		}
 	}
 }

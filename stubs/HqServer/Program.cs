@@ -55,6 +55,12 @@ namespace HqServer
 				Write(ctx, 200, "text/html; charset=utf-8", data.GetNoticePage(ctx.Request.QueryString["ClientNotice_idx"]));
 				return;
 			}
+			string m_update = ctx.Request.HttpMethod == "GET" ? data.GetUpdateFile(m_file) : null;
+			if (m_update != null)
+			{
+				Write(ctx, 200, "text/plain; charset=utf-8", m_update);
+				return;
+			}
 			object service;
 			if (!services.TryGetValue(m_file, out service))
 			{

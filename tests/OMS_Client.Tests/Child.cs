@@ -26,25 +26,29 @@ namespace OMS_Client.Tests
 			psi.UseShellExecute = false;
 			psi.RedirectStandardOutput = true;
 			Process p = Process.Start(psi);
-			string m_output = p.StandardOutput.ReadToEnd();
+			System.Threading.Tasks.Task<string> output = p.StandardOutput.ReadToEndAsync();
+			if (!p.WaitForExit(120000)) p.Kill();
 			p.WaitForExit();
-			Assert.True(p.ExitCode == 0, m_output);
+			Assert.True(p.ExitCode == 0, "자식 프로세스 종료 코드 " + p.ExitCode + "\n" + output.Result);
 			return true;
 		}
 
+		/// <summary>
+		/// 자식 프로세스: 테스트 하나를 돌리고, 프로그램의 스레드가 남아 있어도 끝냅니다.
+		/// </summary>
 		[STAThread]
-		public static int Main(string[] args)
+		public static void Main(string[] args)
 		{
 			try
 			{
 				object test = Activator.CreateInstance(typeof(Child).Assembly.GetType(args[0]));
 				test.GetType().GetMethod(args[1]).Invoke(test, null);
-				return 0;
+				Environment.Exit(0);
 			}
 			catch (TargetInvocationException ex)
 			{
 				Console.WriteLine(ex.InnerException);
-				return 1;
+				Environment.Exit(1);
 			}
 		}
 	}

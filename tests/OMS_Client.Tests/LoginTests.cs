@@ -16,47 +16,6 @@ namespace OMS_Client.Tests
 	{
 		#region 도우미
 		/// <summary>
-		/// 모달 메시지 상자를 닫으면서 그 문구를 모읍니다.
-		/// </summary>
-		private static Timer tr;
-
-		private static List<string> CloseMessageBoxes(Form owner)
-		{
-			List<string> texts = new List<string>();
-			if (tr != null) tr.Dispose();
-			tr = new Timer();
-			tr.Interval = 200;
-			tr.Tick += delegate
-			{
-				foreach (Form f in new List<Form>(GetOpenForms()))
-				{
-					if (f != owner && f.Modal)
-					{
-						// Mono의 메시지 상자는 문구를 컨트롤이 아닌 필드에 둡니다.
-						foreach (FieldInfo fi in f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
-						{
-							if (fi.FieldType == typeof(string) && fi.GetValue(f) != null) texts.Add((string)fi.GetValue(f));
-						}
-						texts.Add(f.Text);
-						f.Close();
-					}
-				}
-			};
-			tr.Start();
-			return texts;
-		}
-
-		private static IEnumerable<Form> GetOpenForms()
-		{
-			foreach (Form f in Application.OpenForms) yield return f;
-		}
-
-		private static T GetField<T>(Form form, string name)
-		{
-			return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-		}
-
-		/// <summary>
 		/// HQ 서버 대체에 로그인해 보고, 떠 있던 메시지 상자 문구를 돌려줍니다.
 		/// </summary>
 		private static string LoginWith(string m_id, string m_password, out bool m_loginPanelVisible)
@@ -64,11 +23,11 @@ namespace OMS_Client.Tests
 			Login login = new Login();
 			login.Show();
 			Application.DoEvents();
-			GetField<TextBox>(login, "txtLoginID").Text = m_id;
-			GetField<TextBox>(login, "txtLoginPassword").Text = m_password;
-			List<string> texts = CloseMessageBoxes(login);
-			GetField<Button>(login, "btnLogin").PerformClick();
-			m_loginPanelVisible = GetField<Panel>(login, "panelLogin").Visible && !GetField<Panel>(login, "panelStart").Visible;
+			Forms.Field<TextBox>(login, "txtLoginID").Text = m_id;
+			Forms.Field<TextBox>(login, "txtLoginPassword").Text = m_password;
+			List<string> texts = Forms.CloseModals();
+			Forms.Field<Button>(login, "btnLogin").PerformClick();
+			m_loginPanelVisible = Forms.Field<Panel>(login, "panelLogin").Visible && !Forms.Field<Panel>(login, "panelStart").Visible;
 			login.Dispose();
 			return string.Join("\n", texts);
 		}
@@ -132,16 +91,16 @@ namespace OMS_Client.Tests
 			login.Show();
 			Application.DoEvents();
 
-			Panel panelLogin = GetField<Panel>(login, "panelLogin");
-			Panel panelStart = GetField<Panel>(login, "panelStart");
-			TextBox txtLoginID = GetField<TextBox>(login, "txtLoginID");
-			TextBox txtLoginPassword = GetField<TextBox>(login, "txtLoginPassword");
-			Button btnLogin = GetField<Button>(login, "btnLogin");
+			Panel panelLogin = Forms.Field<Panel>(login, "panelLogin");
+			Panel panelStart = Forms.Field<Panel>(login, "panelStart");
+			TextBox txtLoginID = Forms.Field<TextBox>(login, "txtLoginID");
+			TextBox txtLoginPassword = Forms.Field<TextBox>(login, "txtLoginPassword");
+			Button btnLogin = Forms.Field<Button>(login, "btnLogin");
 
 			// 패스워드가 비었을 때
 			txtLoginID.Text = "shop01";
 			txtLoginPassword.Text = "";
-			List<string> texts = CloseMessageBoxes(login);
+			List<string> texts = Forms.CloseModals();
 			btnLogin.PerformClick();
 			Assert.Contains(message.btnLoginPassword, string.Join("\n", texts));
 			Assert.DoesNotContain(message.btnLoginID, string.Join("\n", texts));
