@@ -2,6 +2,7 @@
 # 대체 서비스를 띄운 채로 명령 하나를 실행합니다 (README의 시작/테스트 명령).
 #   HQ 서버 대체(stubs/HqServer, 127.0.0.1:8092): 매번 stubs/HqServer/HqData.xml에서 새로 시작합니다.
 #   MariaDB(127.0.0.1:3306): 매장 데이터베이스 oms_shop(아이디 oms)을 매번 src/Database의 표와 본보기 데이터로 새로 만듭니다.
+#   (테스트는 OMS_HQ_DATA로 HQ 대체의 데이터 파일을 읽고 고칩니다)
 #   stubs/programs: 프로그램이 시작하는 외부 프로그램의 대체 스크립트를 PATH 앞에 둡니다.
 # DISPLAY가 없으면 xvfb-run(1280x1024) 안에서 실행합니다. 끝나면 띄운 서비스를 멈춥니다.
 cd "$(dirname "$0")/.." || exit 1
@@ -40,7 +41,7 @@ csharp -r:src/bin/Debug/net48/OMS_Client.exe -e 'for (int i = -7; i <= 7; i++) {
 	Console.WriteLine("INSERT INTO LunarToSolar (solar_date, lunar_date, leap_month, terrestrial) VALUES (\"{0:yyyy-MM-dd}\", \"{1:0000}-{2:00}-{3:00}\", {4}, \"{5}\");", d, l.Year, l.Month, l.Day, l.LeapMonth ? 1 : 0, l.Terrestrial); }' | $SQL oms_shop || exit 1
 $SQL oms_shop < src/Database/OMS_ShopSample.sql || exit 1
 
-export PATH=$ROOT/stubs/programs:$PATH MONO_IOMAP=all
+export PATH=$ROOT/stubs/programs:$PATH MONO_IOMAP=all OMS_HQ_DATA=$RUN/HqData.xml
 if [ -z "$DISPLAY" ]; then
 	xvfb-run -a -s "-screen 0 1280x1024x24" "$@"
 else

@@ -1,6 +1,8 @@
 // 대체 코드(stand-in): HQ 대체 서버의 데이터. HqData.xml(DataSet)을 읽어 메모리에 두고, 웹 메서드가 그 위에서 일합니다.
+// 웹 메서드가 바꾼 데이터는 그 파일에 다시 쓰고, 파일이 밖에서(테스트가) 바뀌면 다시 읽습니다.
 using System;
 using System.Data;
+using System.IO;
 using System.Text;
 
 namespace HqServer
@@ -8,9 +10,12 @@ namespace HqServer
 	public class HqData
 	{
 		public DataSet ds = new DataSet("HqData");
+		private string m_path;
+		private DateTime m_loaded;
 
 		public HqData(string m_path)
 		{
+			this.m_path = m_path;
 			Table("Shop", "Shop_idx:int", "Shop_id", "Shop_firmName", "Shop_tel", "Shop_useBit:bool", "Shop_authorityBit:bool", "Shop_goodsCodeBit:bool",
 				"Shop_serverIp", "Shop_serverConnectInstance", "Shop_serverConnectString", "Shop_dbBackupBit", "Shop_dbBackupRoot", "Shop_lunarBit",
 				"Shop_authorityDelayDay:int", "Shop_mmsCallCash:int", "Shop_mmsDecisionBit:int", "ShopUserGroup_idx:int", "ShopUserGroup_name");
@@ -31,7 +36,30 @@ namespace HqServer
 			Table("MmsAutoSend", "AuthorGroup_name", "Shop_idx:int", "Shop_id");
 			Table("Rejection080", "Shop_id", "Rejection_phone", "Rejection_bit:bool");
 			Table("SentMessage", "SentMessage_idx:int", "Shop_id", "Customer_idx:int", "Customer_mobile", "SendType", "Title", "Message", "SendTel", "Price:int", "SendDate:date");
+			Refresh();
+		}
+
+		/// <summary>
+		/// 데이터 파일이 마지막으로 읽거나 쓴 뒤 바뀌었으면 다시 읽습니다.
+		/// </summary>
+		public void Refresh()
+		{
+			if (File.GetLastWriteTimeUtc(m_path) == m_loaded) return;
+			ds.Clear();
 			ds.ReadXml(m_path, XmlReadMode.IgnoreSchema);
+			ds.AcceptChanges();
+			m_loaded = File.GetLastWriteTimeUtc(m_path);
+		}
+
+		/// <summary>
+		/// 바뀐 데이터를 데이터 파일에 씁니다.
+		/// </summary>
+		public void Save()
+		{
+			if (!ds.HasChanges()) return;
+			ds.AcceptChanges();
+			ds.WriteXml(m_path);
+			m_loaded = File.GetLastWriteTimeUtc(m_path);
 		}
 
 		private void Table(string m_name, params string[] m_columns)

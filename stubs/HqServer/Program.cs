@@ -38,7 +38,9 @@ namespace HqServer
 				HttpListenerContext ctx = listener.GetContext();
 				try
 				{
+					data.Refresh();
 					Handle(ctx, services, data);
+					data.Save();
 				}
 				catch (Exception ex)
 				{

@@ -14,9 +14,9 @@ namespace OMS_Client.Tests
 		private static Timer tr;
 
 		/// <summary>
-		/// 떠 있는 모달 창(메시지 상자, 대화 상자)을 닫으면서 그 문구와 제목을 모읍니다.
+		/// 떠 있는 모달 창(메시지 상자, 대화 상자)을 m_answer로 닫으면서 그 문구와 제목을 모읍니다.
 		/// </summary>
-		public static List<string> CloseModals()
+		public static List<string> CloseModals(DialogResult m_answer = DialogResult.Cancel)
 		{
 			List<string> texts = new List<string>();
 			if (tr != null) tr.Dispose();
@@ -34,6 +34,7 @@ namespace OMS_Client.Tests
 							if (fi.FieldType == typeof(string) && fi.GetValue(f) != null) texts.Add((string)fi.GetValue(f));
 						}
 						texts.Add(f.Text);
+						f.DialogResult = m_answer;
 						f.Close();
 					}
 				}
@@ -75,11 +76,12 @@ namespace OMS_Client.Tests
 			biz.Login_Member_idx = new ServerCall().GetLogin("shop01", "1234", m_os, m_csname, si.GetMacAddress(), biz.c_IpAddress);
 			Call(login, "GetMainFormStart");
 			Application.DoEvents();
+			MainFrame mf = null;
 			foreach (Form f in OpenForms())
 			{
-				if (f is MainFrame) return (MainFrame)f;
+				if (f is MainFrame) mf = (MainFrame)f;
 			}
-			return null;
+			return mf;
 		}
 	}
 }

@@ -58,6 +58,8 @@ namespace OMS_Client
 			GetCustomerVisitForm();
 			//타이머 Thread 
 			GetTimerStartThread();
+			//온라인 상태 Thread
+			GetOnlineStartThread();
 			// 버전관리
 			GetVersion();
 			//Event Setting
@@ -196,7 +198,7 @@ namespace OMS_Client
 				
 				//Invoke 사용
 				SetStatusPanel0Callback2 d = new SetStatusPanel0Callback2(SetStatusPanelState2);
-				this.Invoke(d, new object[] { m_StatusText });
+				this.statusBar_OMS.Invoke(d, new object[] { m_StatusText });
 			}
 			else
 			{
