@@ -2,6 +2,7 @@
 # 대체 서비스를 띄운 채로 명령 하나를 실행합니다 (README의 시작/테스트 명령).
 #   HQ 서버 대체(stubs/HqServer, 127.0.0.1:8092): 매번 stubs/HqServer/HqData.xml에서 새로 시작합니다.
 #   MariaDB(127.0.0.1:3306): 매장 데이터베이스 oms_shop(아이디 oms)을 매번 src/Database의 표와 본보기 데이터로 새로 만듭니다.
+#   FTP(127.0.0.1:2121, python3-pyftpdlib): 본사의 DB 백업 올리는 곳(GetDbBackupUrl), 파일은 /tmp/oms_stubs/ftp/backup 아래.
 #   (테스트는 OMS_HQ_DATA로 HQ 대체의 데이터 파일을 읽고 고칩니다)
 #   stubs/programs: 프로그램이 시작하는 외부 프로그램의 대체 스크립트를 PATH 앞에 둡니다.
 # DISPLAY가 없으면 xvfb-run(1280x1024) 안에서 실행합니다. 끝나면 띄운 서비스를 멈춥니다.
@@ -41,7 +42,12 @@ csharp -r:src/bin/Debug/net48/OMS_Client.exe -e 'for (int i = -7; i <= 7; i++) {
 	Console.WriteLine("INSERT INTO LunarToSolar (solar_date, lunar_date, leap_month, terrestrial) VALUES (\"{0:yyyy-MM-dd}\", \"{1:0000}-{2:00}-{3:00}\", {4}, \"{5}\");", d, l.Year, l.Month, l.Day, l.LeapMonth ? 1 : 0, l.Terrestrial); }' | $SQL oms_shop || exit 1
 $SQL oms_shop < src/Database/OMS_ShopSample.sql || exit 1
 
-export PATH=$ROOT/stubs/programs:$PATH MONO_IOMAP=all OMS_HQ_DATA=$RUN/HqData.xml
+rm -rf $RUN/ftp $RUN/backup && mkdir -p $RUN/ftp/backup
+/usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -u serverbackup -P '<FTP_PASSWORD>' -d $RUN/ftp -w > $RUN/ftp.log 2>&1 &
+pids+=($!)
+wait_port 2121 || exit 1
+
+export PATH=$ROOT/stubs/programs:$PATH MONO_IOMAP=all OMS_HQ_DATA=$RUN/HqData.xml OMS_FTP_ROOT=$RUN/ftp
 if [ -z "$DISPLAY" ]; then
 	xvfb-run -a -s "-screen 0 1280x1024x24" "$@"
 else

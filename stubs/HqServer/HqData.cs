@@ -34,6 +34,14 @@ namespace HqServer
 			Table("AutoSendList", "Shop_idx:int", "SendDate:date", "MmsBit:bool", "DbBit:bool");
 			Table("Agreement080", "Shop_idx:int", "Agreement_state");
 			Table("MmsAutoSend", "AuthorGroup_name", "Shop_idx:int", "Shop_id");
+			foreach (string m_kind in new string[] { "Birth", "Supply", "Visit6", "Visit12", "VisitSchedule" })
+			{
+				foreach (string c in new string[] { "useBit:bool", "excuteDay:int", "authorMember:int", "sendType", "message", "subject", "shopTel",
+					"resultHp", "excuteTime", "imageFoldPath", "imageFileName", "imageWebPath" })
+				{
+					AddColumn(ds.Tables["MmsAutoSend"], "MmsAutoSend" + m_kind + "_" + c);
+				}
+			}
 			Table("Rejection080", "Shop_id", "Rejection_phone", "Rejection_bit:bool");
 			Table("SentMessage", "SentMessage_idx:int", "Shop_id", "Customer_idx:int", "Customer_mobile", "SendType", "Title", "Message", "SendTel", "Price:int", "SendDate:date");
 			Refresh();
@@ -65,13 +73,18 @@ namespace HqServer
 		private void Table(string m_name, params string[] m_columns)
 		{
 			DataTable dt = ds.Tables.Add(m_name);
-			foreach (string c in m_columns)
-			{
-				string[] p = c.Split(':');
-				Type t = typeof(string);
-				if (p.Length > 1) t = p[1] == "int" ? typeof(int) : p[1] == "bool" ? typeof(bool) : p[1] == "date" ? typeof(DateTime) : typeof(byte[]);
-				dt.Columns.Add(p[0], t);
-			}
+			foreach (string c in m_columns) AddColumn(dt, c);
+		}
+
+		/// <summary>
+		/// "이름:형" (int, bool, date, bytes; 없으면 문자열)
+		/// </summary>
+		private void AddColumn(DataTable dt, string c)
+		{
+			string[] p = c.Split(':');
+			Type t = typeof(string);
+			if (p.Length > 1) t = p[1] == "int" ? typeof(int) : p[1] == "bool" ? typeof(bool) : p[1] == "date" ? typeof(DateTime) : typeof(byte[]);
+			dt.Columns.Add(p[0], t);
 		}
 
 		public DataRow Shop(string m_Shop_id)

@@ -42,13 +42,11 @@ namespace HqServer
 		}
 
 		/// <summary>
-		/// 첫 발송 전에 필요한 충전금을 확인합니다: 남은 충전금, 모자라면 -1
+		/// 발송 전에 필요한 충전금이 있는지 확인합니다: 있으면 1, 모자라면 0 (값은 발송할 때 뺍니다)
 		/// </summary>
 		public int SetMmsSendCallFirstDecisionCount(string m_AuthorityGroup, string m_Shop_id, int m_SendCallCash)
 		{
-			DataRow shop = d.Shop(m_Shop_id);
-			int m_cash = (int)shop["Shop_mmsCallCash"];
-			return m_cash >= m_SendCallCash ? m_cash : -1;
+			return (int)d.Shop(m_Shop_id)["Shop_mmsCallCash"] >= m_SendCallCash ? 1 : 0;
 		}
 
 		/// <summary>

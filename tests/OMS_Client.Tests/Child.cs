@@ -22,6 +22,8 @@ namespace OMS_Client.Tests
 		{
 			Assembly me = typeof(Child).Assembly;
 			if (Assembly.GetEntryAssembly() == me) return false;
+			// 테스트마다 HQ 대체의 데이터(보낸 문자, 충전금, 오늘 한 일 ...)를 처음 그대로 두고 끝냅니다.
+			string m_hqData = System.IO.File.ReadAllText(Hq.DataPath);
 			ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + new Uri(me.CodeBase).LocalPath + "\" " + test.GetType().FullName + " " + m_method);
 			psi.UseShellExecute = false;
 			psi.RedirectStandardOutput = true;
@@ -29,6 +31,7 @@ namespace OMS_Client.Tests
 			System.Threading.Tasks.Task<string> output = p.StandardOutput.ReadToEndAsync();
 			if (!p.WaitForExit(120000)) p.Kill();
 			p.WaitForExit();
+			System.IO.File.WriteAllText(Hq.DataPath, m_hqData);
 			Assert.True(p.ExitCode == 0, "자식 프로세스 종료 코드 " + p.ExitCode + "\n" + output.Result);
 			return true;
 		}

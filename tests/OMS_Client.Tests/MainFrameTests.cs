@@ -68,11 +68,13 @@ namespace OMS_Client.Tests
 		{
 			if (Child.Run(this)) return;
 			Forms.CloseModals();
-			MainFrame mf = Forms.StartBehindLicence(false);
-			Assert.Equal("공지사항(1)", Forms.Field<MenuItem>(mf, "menuShopNotice").Text);
-
 			using (Hq hq = new Hq())
 			{
+				// 오늘 문자 자동발송은 이미 했다고 두어, 스케줄러가 공지를 더하지 않게 합니다.
+				hq.Add("<AutoSendList><Shop_idx>1</Shop_idx><SendDate>" + DateTime.Today.ToString("yyyy-MM-dd") + "T00:00:00</SendDate><MmsBit>true</MmsBit><DbBit>true</DbBit></AutoSendList>").Save();
+				MainFrame mf = Forms.StartBehindLicence(false);
+				Assert.Equal("공지사항(1)", Forms.Field<MenuItem>(mf, "menuShopNotice").Text);
+
 				hq.Add("<ShopNoticeOpen><ShopNotice_idx>2</ShopNotice_idx><Shop_idx>1</Shop_idx><Member_idx>11</Member_idx></ShopNoticeOpen>").Save();
 				Forms.Call(mf, "GetShopNotice");
 				Assert.Equal("공지사항", Forms.Field<MenuItem>(mf, "menuShopNotice").Text);
