@@ -42,12 +42,12 @@ csharp -r:src/bin/Debug/net48/OMS_Client.exe -e 'for (int i = -7; i <= 7; i++) {
 	Console.WriteLine("INSERT INTO LunarToSolar (solar_date, lunar_date, leap_month, terrestrial) VALUES (\"{0:yyyy-MM-dd}\", \"{1:0000}-{2:00}-{3:00}\", {4}, \"{5}\");", d, l.Year, l.Month, l.Day, l.LeapMonth ? 1 : 0, l.Terrestrial); }' | $SQL oms_shop || exit 1
 $SQL oms_shop < src/Database/OMS_ShopSample.sql || exit 1
 
-rm -rf $RUN/ftp $RUN/backup && mkdir -p $RUN/ftp/backup
+rm -rf $RUN/ftp $RUN/backup $RUN/programs.log && mkdir -p $RUN/ftp/backup
 /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -u serverbackup -P '<FTP_PASSWORD>' -d $RUN/ftp -w > $RUN/ftp.log 2>&1 &
 pids+=($!)
 wait_port 2121 || exit 1
 
-export PATH=$ROOT/stubs/programs:$PATH MONO_IOMAP=all OMS_HQ_DATA=$RUN/HqData.xml OMS_FTP_ROOT=$RUN/ftp
+export PATH=$ROOT/stubs/programs:$PATH MONO_IOMAP=all OMS_HQ_DATA=$RUN/HqData.xml OMS_FTP_ROOT=$RUN/ftp OMS_PROGRAMS_LOG=$RUN/programs.log
 if [ -z "$DISPLAY" ]; then
 	xvfb-run -a -s "-screen 0 1280x1024x24" "$@"
 else

@@ -81,7 +81,8 @@ namespace OMS_Business
 		/// </summary>
 		public int Author_Member_idx
 		{
-			get { return s_Author_Member_idx; }
+			// 아직 아무도 권한 창을 통과하지 않았으면 로그인한 안경사
+			get { return s_Author_Member_idx != 0 ? s_Author_Member_idx : s_Login_Member_idx; }
 			set { s_Author_Member_idx = value; }
 		}
 

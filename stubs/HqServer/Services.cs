@@ -142,9 +142,11 @@ namespace HqServer
 		/// </summary>
 		public DataSet GetShopNotice(string m_AuthorityGroup, int m_Shop_idx)
 		{
+			// 게시기간(날짜)에 오늘이 든 공지
 			string m_today = DateTime.Today.ToString("#MM/dd/yyyy#");
+			string m_tomorrow = DateTime.Today.AddDays(1).ToString("#MM/dd/yyyy#");
 			return HqData.Copy("dsShopNotice", "dtShopNotice", d.ds.Tables["ShopNotice"], d.ds.Tables["ShopNotice"].Select(
-				"(Shop_idx=0 OR Shop_idx=" + m_Shop_idx + ") AND ShopNotice_startDate<=" + m_today + " AND ShopNotice_endDate>=" + m_today, "ShopNotice_idx DESC"));
+				"(Shop_idx=0 OR Shop_idx=" + m_Shop_idx + ") AND ShopNotice_startDate<" + m_tomorrow + " AND ShopNotice_endDate>=" + m_today, "ShopNotice_idx DESC"));
 		}
 
 		public DataSet GetShopNoticeList(string m_AuthorityGroup, int m_Shop_idx)

@@ -1,7 +1,9 @@
 // 대체 코드(stand-in): 제품의 다른 모듈(OMS_Goods, OMS_Statistics, OMS_Shop, OMS_Member, OMS_DM, OMS_Cat,
 // OMS_Customer, OMS_SettingUp) 창들이 물려받는 기본 창입니다. 원래 창 이름과 받은 인수, 마지막으로 받은 요청을 보입니다.
+// 대체 창의 [완료] 버튼은 원래 창이 일을 마치고 알리듯 그 창의 인수 없는 이벤트(로고 변경, 코드 변경 ...)를 올리고 닫습니다.
 using System;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace OMS_StandIn
@@ -20,6 +22,25 @@ namespace OMS_StandIn
 			labName.TextAlign = ContentAlignment.MiddleCenter;
 			labName.Text = this.Text;
 			this.Controls.Add(labName);
+			Button btnDone = new Button();
+			btnDone.Name = "btnDone";
+			btnDone.Text = "완료";
+			btnDone.Dock = DockStyle.Bottom;
+			btnDone.Click += new EventHandler(btnDone_Click);
+			this.Controls.Add(btnDone);
+		}
+
+		private void btnDone_Click(object sender, EventArgs e)
+		{
+			for (Type t = this.GetType(); t != typeof(StandInForm); t = t.BaseType)
+			{
+				foreach (EventInfo ei in t.GetEvents(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly))
+				{
+					Delegate d = t.GetField(ei.Name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this) as Delegate;
+					if (d != null && d.Method.GetParameters().Length == 0) d.DynamicInvoke();
+				}
+			}
+			this.Close();
 		}
 	}
 	#endregion

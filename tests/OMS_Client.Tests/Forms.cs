@@ -43,6 +43,15 @@ namespace OMS_Client.Tests
 			return texts;
 		}
 
+		/// <summary>
+		/// CloseModals를 멈춥니다: 테스트가 모달 창을 직접 다룰 때
+		/// </summary>
+		public static void StopClosingModals()
+		{
+			if (tr != null) tr.Dispose();
+			tr = null;
+		}
+
 		public static IEnumerable<Form> OpenForms()
 		{
 			foreach (Form f in Application.OpenForms) yield return f;

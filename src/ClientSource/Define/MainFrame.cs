@@ -110,7 +110,7 @@ namespace OMS_Client
 			try
 			{
 				Process proc = new Process();
-				proc.StartInfo.WorkingDirectory = Application.StartupPath +"\\";
+				proc.StartInfo.WorkingDirectory = Application.StartupPath;
 				proc.StartInfo.FileName = "CamViewer.exe";
 				proc.Start();
 			}
