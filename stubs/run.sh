@@ -12,6 +12,7 @@ RUN=/tmp/oms_stubs
 mkdir -p $RUN
 pids=()
 trap 'kill ${pids[@]} 2>/dev/null' EXIT
+trap 'exit 130' INT TERM
 
 wait_port() {
 	for i in $(seq 1 60); do
