@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
@@ -28,12 +29,7 @@ namespace OMS_Client.Tests
 				{
 					if (f.Modal)
 					{
-						// Mono의 메시지 상자는 문구를 컨트롤이 아닌 필드에 둡니다.
-						foreach (FieldInfo fi in f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
-						{
-							if (fi.FieldType == typeof(string) && fi.GetValue(f) != null) texts.Add((string)fi.GetValue(f));
-						}
-						texts.Add(f.Text);
+						texts.AddRange(Texts(f));
 						f.DialogResult = m_answer;
 						f.Close();
 					}
@@ -41,6 +37,33 @@ namespace OMS_Client.Tests
 			};
 			tr.Start();
 			return texts;
+		}
+
+		/// <summary>
+		/// 창의 문구: Mono의 메시지 상자는 문구를 컨트롤이 아닌 필드에 둡니다. 창 제목은 마지막에 둡니다.
+		/// </summary>
+		public static List<string> Texts(Form f)
+		{
+			List<string> texts = new List<string>();
+			foreach (FieldInfo fi in f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+			{
+				if (fi.FieldType == typeof(string) && fi.GetValue(f) != null) texts.Add((string)fi.GetValue(f));
+			}
+			texts.Add(f.Text);
+			return texts;
+		}
+
+		/// <summary>
+		/// 창 메시지를 처리하며 기다립니다.
+		/// </summary>
+		public static void Pump(int m_ms)
+		{
+			DateTime end = DateTime.Now.AddMilliseconds(m_ms);
+			while (DateTime.Now < end)
+			{
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(20);
+			}
 		}
 
 		/// <summary>

@@ -34,6 +34,15 @@ namespace OMS_Client.Tests
 			return this;
 		}
 
+		/// <summary>
+		/// 오늘 문자 자동발송과 DB 백업을 이미 했다고 둡니다: 스케줄러가 공지를 더하지 않습니다.
+		/// </summary>
+		public Hq SkipTodaysSchedule()
+		{
+			return Add("<AutoSendList><Shop_idx>1</Shop_idx><SendDate>" + DateTime.Today.ToString("yyyy-MM-dd")
+				+ "T00:00:00</SendDate><MmsBit>true</MmsBit><DbBit>true</DbBit></AutoSendList>");
+		}
+
 		public void Save()
 		{
 			Doc.Save(DataPath);

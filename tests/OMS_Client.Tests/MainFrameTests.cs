@@ -11,16 +11,6 @@ namespace OMS_Client.Tests
 	/// </summary>
 	public class MainFrameTests
 	{
-		private static void Pump(int m_ms)
-		{
-			DateTime end = DateTime.Now.AddMilliseconds(m_ms);
-			while (DateTime.Now < end)
-			{
-				Application.DoEvents();
-				System.Threading.Thread.Sleep(20);
-			}
-		}
-
 		[Fact]
 		public void TitleAndMenusFollowGoodsCodeBitAndDbServerPc()
 		{
@@ -52,14 +42,14 @@ namespace OMS_Client.Tests
 			if (Child.Run(this)) return;
 			Forms.CloseModals();
 			MainFrame mf = Forms.StartBehindLicence(false);
-			Pump(1500);
+			Forms.Pump(1500);
 			Business biz = new Business();
 			biz.StatusState = true;
 			biz.StatusText = ":::시험 문구";
 			biz.SetStatusText();
 			StatusBar sb = Forms.Field<StatusBar>(mf, "statusBar_OMS");
 			Assert.Equal(":::시험 문구", sb.Panels[0].Text);
-			Pump(1800);
+			Forms.Pump(1800);
 			Assert.Equal(new MessageText().MainFrameText, sb.Panels[0].Text);
 		}
 
@@ -70,8 +60,7 @@ namespace OMS_Client.Tests
 			Forms.CloseModals();
 			using (Hq hq = new Hq())
 			{
-				// 오늘 문자 자동발송은 이미 했다고 두어, 스케줄러가 공지를 더하지 않게 합니다.
-				hq.Add("<AutoSendList><Shop_idx>1</Shop_idx><SendDate>" + DateTime.Today.ToString("yyyy-MM-dd") + "T00:00:00</SendDate><MmsBit>true</MmsBit><DbBit>true</DbBit></AutoSendList>").Save();
+				hq.SkipTodaysSchedule().Save();
 				MainFrame mf = Forms.StartBehindLicence(false);
 				Assert.Equal("공지사항(1)", Forms.Field<MenuItem>(mf, "menuShopNotice").Text);
 
@@ -114,7 +103,7 @@ namespace OMS_Client.Tests
 			StatusBar sb = Forms.Field<StatusBar>(mf, "statusBar_OMS");
 			PictureBox light = Forms.Field<PictureBox>(mf, "pictureBox1");
 			// 온라인 스레드의 첫 틱이 신호등 그림을 정합니다.
-			for (int i = 0; i < 50 && light.ImageLocation == null; i++) Pump(100);
+			for (int i = 0; i < 50 && light.ImageLocation == null; i++) Forms.Pump(100);
 			Assert.Matches(@"N[12]\.gif$", light.ImageLocation);
 			Forms.Call(mf, "GetOnlineBit");
 			Assert.StartsWith("서버-온라인(", sb.Panels[2].Text);
@@ -140,7 +129,7 @@ namespace OMS_Client.Tests
 					.Add("<Rejection080><Shop_id>shop01</Shop_id><Rejection_phone>01011110001</Rejection_phone><Rejection_bit>false</Rejection_bit></Rejection080>").Save();
 				texts.Clear();
 				mf = Forms.StartBehindLicence(false);
-				Pump(500);
+				Forms.Pump(500);
 				Assert.True(Forms.Field<MenuItem>(mf, "menu080Rejection").Visible);
 				Assert.Contains("080 수신거부 목록이 있습니다.\n\n수신거부 처리를 하시겠습니까?", texts);
 				Assert.Contains(Forms.OpenForms(), f => f is OMS_DM.Mms_080Rejection);
@@ -155,7 +144,7 @@ namespace OMS_Client.Tests
 			MainFrame mf = Forms.StartBehindLicence(true);
 			texts.Clear();
 			Forms.Field<MenuItem>(mf, "menuExit").PerformClick();
-			Pump(500);
+			Forms.Pump(500);
 			Assert.Contains("Database 서버백업을 진행하고 종료하시겠습니까?", texts);
 			Assert.True(mf.Visible);
 

@@ -12,16 +12,6 @@ namespace OMS_Client.Tests
 	/// </summary>
 	public class MenuTests
 	{
-		private static void Pump(int m_ms)
-		{
-			DateTime end = DateTime.Now.AddMilliseconds(m_ms);
-			while (DateTime.Now < end)
-			{
-				Application.DoEvents();
-				System.Threading.Thread.Sleep(20);
-			}
-		}
-
 		/// <summary>
 		/// 권한 창에는 패스워드를 차례로 넣어 확인을 누르고, 다른 모달 창(메시지 상자, 대체 창)은 그 제목과 문구를 모으며 닫습니다.
 		/// </summary>
@@ -41,11 +31,7 @@ namespace OMS_Client.Tests
 				Form other = modals.Find(f => !(f is Authority));
 				if (other != null)
 				{
-					texts.Add(other.Text);
-					foreach (System.Reflection.FieldInfo fi in other.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic))
-					{
-						if (fi.FieldType == typeof(string) && fi.GetValue(other) != null) texts.Add((string)fi.GetValue(other));
-					}
+					texts.AddRange(Forms.Texts(other));
 					other.Close();
 				}
 				else if (modals.Count > 0 && passwords.Count > 0)
@@ -133,7 +119,7 @@ namespace OMS_Client.Tests
 			// 홈페이지는 IExplore로 엽니다.
 			Forms.Field<MenuItem>(mf, "menuHomePage").PerformClick();
 			string m_log = Environment.GetEnvironmentVariable("OMS_PROGRAMS_LOG");
-			for (int i = 0; i < 50 && !(File.Exists(m_log) && File.ReadAllText(m_log).Contains("IExplore http://www.vendor-home.example")); i++) Pump(100);
+			for (int i = 0; i < 50 && !(File.Exists(m_log) && File.ReadAllText(m_log).Contains("IExplore http://www.vendor-home.example")); i++) Forms.Pump(100);
 			Assert.Contains("IExplore http://www.vendor-home.example", File.ReadAllText(m_log));
 		}
 

@@ -52,7 +52,7 @@ namespace OMS_Client.Tests
 			Forms.CloseModals();
 			using (Hq hq = new Hq())
 			{
-				hq.Add("<AutoSendList><Shop_idx>1</Shop_idx><SendDate>" + DateTime.Today.ToString("yyyy-MM-dd") + "T00:00:00</SendDate><MmsBit>true</MmsBit><DbBit>true</DbBit></AutoSendList>").Save();
+				hq.SkipTodaysSchedule().Save();
 				MainFrame mf = Forms.StartBehindLicence(false);
 				ShopNoticeList list = OpenList(mf);
 				DataGridView dgv = Forms.Field<DataGridView>(list, "dgvShopNotice");
