@@ -11,7 +11,7 @@ namespace HqServer
 	{
 		public DataSet ds = new DataSet("HqData");
 		private string m_path;
-		private DateTime m_loaded;
+		private string m_loaded;
 
 		public HqData(string m_path)
 		{
@@ -48,15 +48,16 @@ namespace HqServer
 		}
 
 		/// <summary>
-		/// 데이터 파일이 마지막으로 읽거나 쓴 뒤 바뀌었으면 다시 읽습니다.
+		/// 데이터 파일의 내용이 마지막으로 읽거나 쓴 뒤 바뀌었으면 다시 읽습니다(수정 시각은 같은 순간의 쓰기를 가르지 못함).
 		/// </summary>
 		public void Refresh()
 		{
-			if (File.GetLastWriteTimeUtc(m_path) == m_loaded) return;
+			string m_text = File.ReadAllText(m_path);
+			if (m_text == m_loaded) return;
 			ds.Clear();
-			ds.ReadXml(m_path, XmlReadMode.IgnoreSchema);
+			ds.ReadXml(new StringReader(m_text), XmlReadMode.IgnoreSchema);
 			ds.AcceptChanges();
-			m_loaded = File.GetLastWriteTimeUtc(m_path);
+			m_loaded = m_text;
 		}
 
 		/// <summary>
@@ -67,7 +68,7 @@ namespace HqServer
 			if (!ds.HasChanges()) return;
 			ds.AcceptChanges();
 			ds.WriteXml(m_path);
-			m_loaded = File.GetLastWriteTimeUtc(m_path);
+			m_loaded = File.ReadAllText(m_path);
 		}
 
 		private void Table(string m_name, params string[] m_columns)

@@ -16,16 +16,18 @@ namespace OMS_Client.Tests
 		{
 			if (Child.Run(this)) return;
 			Forms.CloseModals();
-			MainFrame mf = Forms.StartBehindLicence(true);
-			Business biz = new Business();
-			Assert.Contains("[" + biz.c_Csname + "(127.0.0.1)]  [밝은눈 안경원]", mf.Text);
-			Assert.True(Forms.Field<MenuItem>(mf, "menuGoodsManager").Visible);
-			Assert.True(Forms.Field<ToolBar>(mf, "toolBar1").Buttons[4].Enabled);
-			Assert.True(Forms.Field<MenuItem>(mf, "menuDbServerBackup").Visible);
-			Assert.True(Forms.Field<MenuItem>(mf, "menuWebAdminLink").Visible);
-
 			using (Hq hq = new Hq())
 			{
+				// 스케줄러가 HQ 데이터를 쓰는 동안 테스트가 바꾼 데이터 파일을 덮어쓰지 않게 합니다.
+				hq.SkipTodaysSchedule().Save();
+				MainFrame mf = Forms.StartBehindLicence(true);
+				Business biz = new Business();
+				Assert.Contains("[" + biz.c_Csname + "(127.0.0.1)]  [밝은눈 안경원]", mf.Text);
+				Assert.True(Forms.Field<MenuItem>(mf, "menuGoodsManager").Visible);
+				Assert.True(Forms.Field<ToolBar>(mf, "toolBar1").Buttons[4].Enabled);
+				Assert.True(Forms.Field<MenuItem>(mf, "menuDbServerBackup").Visible);
+				Assert.True(Forms.Field<MenuItem>(mf, "menuWebAdminLink").Visible);
+
 				hq.Set("HqData/Shop/Shop_goodsCodeBit", "false").Save();
 				mf = Forms.StartBehindLicence(false);
 				Assert.DoesNotContain("(127.0.0.1)]", mf.Text);
@@ -75,12 +77,13 @@ namespace OMS_Client.Tests
 		{
 			if (Child.Run(this)) return;
 			Forms.CloseModals();
-			MainFrame mf = Forms.StartBehindLicence(false);
-			Assert.True(Forms.Field<PictureBox>(mf, "pictureBox2").Visible);
-			Assert.False(Forms.Field<Label>(mf, "labelLogoText").Visible);
-
 			using (Hq hq = new Hq())
 			{
+				hq.SkipTodaysSchedule().Save();
+				MainFrame mf = Forms.StartBehindLicence(false);
+				Assert.True(Forms.Field<PictureBox>(mf, "pictureBox2").Visible);
+				Assert.False(Forms.Field<Label>(mf, "labelLogoText").Visible);
+
 				hq.Add("<ShopLogo><Shop_idx>1</Shop_idx><ShopLogo_text>밝은눈</ShopLogo_text><ShopLogo_size>18</ShopLogo_size>"
 					+ "<ShopLogo_color>-16776961</ShopLogo_color><ShopLogo_bold>true</ShopLogo_bold></ShopLogo>").Save();
 				Forms.Call(mf, "logo_ShopLogoEventCall");
@@ -120,11 +123,12 @@ namespace OMS_Client.Tests
 		{
 			if (Child.Run(this)) return;
 			List<string> texts = Forms.CloseModals(DialogResult.Yes);
-			MainFrame mf = Forms.StartBehindLicence(false);
-			Assert.False(Forms.Field<MenuItem>(mf, "menu080Rejection").Visible);
-
 			using (Hq hq = new Hq())
 			{
+				hq.SkipTodaysSchedule().Save();
+				MainFrame mf = Forms.StartBehindLicence(false);
+				Assert.False(Forms.Field<MenuItem>(mf, "menu080Rejection").Visible);
+
 				hq.Set("HqData/Agreement080/Agreement_state", "1")
 					.Add("<Rejection080><Shop_id>shop01</Shop_id><Rejection_phone>01011110001</Rejection_phone><Rejection_bit>false</Rejection_bit></Rejection080>").Save();
 				texts.Clear();
@@ -152,7 +156,7 @@ namespace OMS_Client.Tests
 			mf = Forms.StartBehindLicence(false);
 			texts.Clear();
 			Forms.Field<MenuItem>(mf, "menuExit").PerformClick();
-			Assert.True(false, "끝나지 않았습니다: " + string.Join(" / ", texts));
+			Assert.Fail("끝나지 않았습니다: " + string.Join(" / ", texts));
 		}
 	}
 }

@@ -129,6 +129,7 @@ namespace OMS_Client.Tests
 			if (Child.Run(this)) return;
 			using (Hq hq = new Hq())
 			{
+				hq.SkipTodaysSchedule().Save();
 				Forms.CloseModals();
 				MainFrame mf = Forms.StartBehindLicence(false);
 				hq.Add("<ShopLogo><Shop_idx>1</Shop_idx><ShopLogo_text>밝은눈</ShopLogo_text><ShopLogo_size>12</ShopLogo_size>"
