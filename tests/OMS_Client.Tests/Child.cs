@@ -27,12 +27,14 @@ namespace OMS_Client.Tests
 			ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + new Uri(me.CodeBase).LocalPath + "\" " + test.GetType().FullName + " " + m_method);
 			psi.UseShellExecute = false;
 			psi.RedirectStandardOutput = true;
+			psi.RedirectStandardError = true;
 			Process p = Process.Start(psi);
 			System.Threading.Tasks.Task<string> output = p.StandardOutput.ReadToEndAsync();
+			System.Threading.Tasks.Task<string> error = p.StandardError.ReadToEndAsync();
 			if (!p.WaitForExit(120000)) p.Kill();
 			p.WaitForExit();
 			System.IO.File.WriteAllText(Hq.DataPath, m_hqData);
-			Assert.True(p.ExitCode == 0, "자식 프로세스 종료 코드 " + p.ExitCode + "\n" + output.Result);
+			Assert.True(p.ExitCode == 0, "자식 프로세스 종료 코드 " + p.ExitCode + "\n" + output.Result + error.Result);
 			return true;
 		}
 

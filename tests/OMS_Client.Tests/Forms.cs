@@ -115,5 +115,21 @@ namespace OMS_Client.Tests
 			}
 			return mf;
 		}
+
+		/// <summary>
+		/// 사용권한 확인 뒤로 시작하고, MainFrame의 스케줄러 스레드가 끝나기를 기다립니다.
+		/// </summary>
+		public static MainFrame StartAndWaitSchedule(bool m_serverPc)
+		{
+			MainFrame mf = StartBehindLicence(m_serverPc);
+			System.Threading.Thread th = Field<System.Threading.Thread>(mf, "thSche");
+			DateTime end = DateTime.Now.AddSeconds(90);
+			while (th != null && th.IsAlive && DateTime.Now < end)
+			{
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(50);
+			}
+			return mf;
+		}
 	}
 }

@@ -145,7 +145,8 @@ namespace OMS_Client.Tests
 		{
 			if (Child.Run(this)) return;
 			List<string> texts = Forms.CloseModals(DialogResult.Cancel);
-			MainFrame mf = Forms.StartBehindLicence(true);
+			// 스케줄러가 끝난 뒤에 끝내기: 끝내는 중에 스케줄러가 닫힌 창으로 상태 문구를 보내지 않게 합니다.
+			MainFrame mf = Forms.StartAndWaitSchedule(true);
 			texts.Clear();
 			Forms.Field<MenuItem>(mf, "menuExit").PerformClick();
 			Forms.Pump(500);
@@ -153,7 +154,7 @@ namespace OMS_Client.Tests
 			Assert.True(mf.Visible);
 
 			// 다른 PC: 묻지 않고 끝냅니다(Environment.Exit(0)이 이 자식 프로세스를 0으로 끝냄).
-			mf = Forms.StartBehindLicence(false);
+			mf = Forms.StartAndWaitSchedule(false);
 			texts.Clear();
 			Forms.Field<MenuItem>(mf, "menuExit").PerformClick();
 			Assert.Fail("끝나지 않았습니다: " + string.Join(" / ", texts));

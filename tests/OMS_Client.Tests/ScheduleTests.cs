@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Threading;
 using System.Xml;
 using MySqlConnector;
 using OMS_Business;
@@ -14,22 +13,6 @@ namespace OMS_Client.Tests
 	/// </summary>
 	public class ScheduleTests
 	{
-		/// <summary>
-		/// 사용권한 확인 뒤로 시작하고, MainFrame의 스케줄러 스레드가 끝나기를 기다립니다.
-		/// </summary>
-		private static MainFrame StartAndWaitSchedule(bool m_serverPc)
-		{
-			MainFrame mf = Forms.StartBehindLicence(m_serverPc);
-			Thread th = Forms.Field<Thread>(mf, "thSche");
-			DateTime end = DateTime.Now.AddSeconds(90);
-			while (th != null && th.IsAlive && DateTime.Now < end)
-			{
-				System.Windows.Forms.Application.DoEvents();
-				Thread.Sleep(50);
-			}
-			return mf;
-		}
-
 		/// <summary>
 		/// HQ 대체가 기록한 문자: "종류 고객번호 제목|본문"
 		/// </summary>
@@ -54,7 +37,7 @@ namespace OMS_Client.Tests
 			if (Child.Run(this)) return;
 			Forms.CloseModals();
 			new OMS_Client.SmsDecisionShop.SmsDecision().SetMmsShopCallCashSaveInsert("OMS", "shop01", 10000);
-			StartAndWaitSchedule(false);
+			Forms.StartAndWaitSchedule(false);
 			List<string> sent = SentMessages();
 
 			// 생일(SMS): 김생일(양력), 이음력(음력) / 납품 7일(LMS): 박납품 / 방문 예정(SMS): 강예정, 종류마다 결과 보고 SMS 하나
@@ -67,7 +50,7 @@ namespace OMS_Client.Tests
 			Assert.Equal(10000 - (6 * 20 + 50), Cash());
 
 			// 같은 날 두 번째 시작은 보내지 않습니다.
-			StartAndWaitSchedule(false);
+			Forms.StartAndWaitSchedule(false);
 			Assert.Equal(7, SentMessages().Count);
 		}
 
@@ -76,7 +59,7 @@ namespace OMS_Client.Tests
 		{
 			if (Child.Run(this)) return;
 			Forms.CloseModals();
-			StartAndWaitSchedule(false);
+			Forms.StartAndWaitSchedule(false);
 			Assert.Empty(SentMessages());
 			XmlNodeList notices = Hq.Read().SelectNodes("HqData/ShopNotice[contains(ShopNotice_title, '자동발송 정책 부적용 공지')]");
 			Assert.Equal(3, notices.Count);
@@ -91,7 +74,7 @@ namespace OMS_Client.Tests
 			using (Hq hq = new Hq())
 			{
 				hq.Set("HqData/Shop/Shop_mmsDecisionBit", "1").Save();
-				StartAndWaitSchedule(false);
+				Forms.StartAndWaitSchedule(false);
 				Assert.Equal(7, SentMessages().Count);
 			}
 		}
@@ -106,11 +89,11 @@ namespace OMS_Client.Tests
 			using (Hq hq = new Hq())
 			{
 				hq.Set("HqData/Shop/Shop_dbBackupBit", "1").Save();
-				MainFrame mf = StartAndWaitSchedule(true);
+				MainFrame mf = Forms.StartAndWaitSchedule(true);
 				Assert.Contains("CREATE TABLE `Customer`", File.ReadAllText(m_uploaded));
 				Assert.Contains("최근 DB 백업: " + DateTime.Today.ToString("yyyy-MM-dd"), Forms.Field<System.Windows.Forms.StatusBar>(mf, "statusBar_OMS").Panels[2].Text);
 			}
-			MainFrame mf2 = StartAndWaitSchedule(true);
+			MainFrame mf2 = Forms.StartAndWaitSchedule(true);
 			texts.Clear();
 			Forms.Field<System.Windows.Forms.MenuItem>(mf2, "menuDbServerBackup").PerformClick();
 			Assert.Contains("데이터베이스 서버백업 사용계약이 체결되지 않았습니다.\n\n관리자에게 연락하여 주십시오.", texts);
@@ -129,7 +112,7 @@ namespace OMS_Client.Tests
 				using (Hq hq = new Hq())
 				{
 					hq.Set("HqData/Shop/Shop_lunarBit", "0").Save();
-					StartAndWaitSchedule(false);
+					Forms.StartAndWaitSchedule(false);
 					Assert.Equal(m_right, (string)new MySqlCommand("SELECT lunar_date FROM LunarToSolar WHERE solar_date = CURDATE()", con).ExecuteScalar());
 					Assert.Equal("2", Hq.Read().SelectSingleNode("HqData/Shop/Shop_lunarBit").InnerText);
 				}
