@@ -5,6 +5,7 @@
 #   FTP(127.0.0.1:2121, python3-pyftpdlib): 본사의 DB 백업 올리는 곳(GetDbBackupUrl), 파일은 /tmp/oms_stubs/ftp/backup 아래.
 #   (테스트는 OMS_HQ_DATA로 HQ 대체의 데이터 파일을 읽고 고칩니다)
 #   stubs/programs: 프로그램이 시작하는 외부 프로그램의 대체 스크립트를 PATH 앞에 둡니다.
+#   명령은 한국어 문화권(LANG=ko_KR.UTF-8)으로 실행합니다: 프로그램은 날짜와 금액을 현재 문화권으로 씁니다.
 # DISPLAY가 없으면 xvfb-run(1280x1024) 안에서 실행합니다. 끝나면 띄운 서비스를 멈춥니다.
 cd "$(dirname "$0")/.." || exit 1
 ROOT=$PWD
@@ -48,7 +49,7 @@ rm -rf $RUN/ftp $RUN/backup $RUN/programs.log && mkdir -p $RUN/ftp/backup
 pids+=($!)
 wait_port 2121 || exit 1
 
-export PATH=$ROOT/stubs/programs:$PATH MONO_IOMAP=all OMS_HQ_DATA=$RUN/HqData.xml OMS_FTP_ROOT=$RUN/ftp OMS_PROGRAMS_LOG=$RUN/programs.log
+export PATH=$ROOT/stubs/programs:$PATH MONO_IOMAP=all LANG=ko_KR.UTF-8 OMS_HQ_DATA=$RUN/HqData.xml OMS_FTP_ROOT=$RUN/ftp OMS_PROGRAMS_LOG=$RUN/programs.log
 if [ -z "$DISPLAY" ]; then
 	xvfb-run -a -s "-screen 0 1280x1024x24" "$@"
 else

@@ -135,8 +135,7 @@ namespace HqServer
 			DataRow[] dr = ds.Tables["ShopNotice"].Select("ShopNotice_idx=" + Convert.ToInt32(m_idx));
 			StringBuilder sb = new StringBuilder("<html><head><meta charset=\"utf-8\"></head><body>");
 			if (dr.Length == 0) sb.Append("<p>없는 공지사항입니다.</p>");
-			else sb.Append("<h3>" + System.Security.SecurityElement.Escape(dr[0]["ShopNotice_title"].ToString()) + "</h3><p>"
-				+ System.Security.SecurityElement.Escape(dr[0]["ShopNotice_content"].ToString()) + "</p>");
+			else sb.Append("<h3>" + dr[0]["ShopNotice_title"] + "</h3><p>" + dr[0]["ShopNotice_content"] + "</p>");
 			return sb.Append("</body></html>").ToString();
 		}
 

@@ -20,6 +20,8 @@ namespace HqServer
 
 		public static void Main(string[] args)
 		{
+			// 날짜 식("#MM/dd/yyyy#")은 문화권과 상관없이 씁니다(stubs/run.sh는 명령을 한국어 문화권으로 실행합니다).
+			System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
 			string m_port = args.Length > 0 ? args[0] : "8092";
 			string m_dataPath = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HqData.xml");
 			HqData data = new HqData(m_dataPath);

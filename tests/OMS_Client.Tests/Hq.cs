@@ -35,11 +35,12 @@ namespace OMS_Client.Tests
 		}
 
 		/// <summary>
-		/// 오늘 문자 자동발송과 DB 백업을 이미 했다고 둡니다: 스케줄러가 공지를 더하지 않습니다.
+		/// 오늘 문자 자동발송과 DB 백업, 음양력 재설정을 이미 했다고 둡니다: 스케줄러가 HQ 데이터를 쓰지 않으므로
+		/// 테스트가 MainFrame을 연 뒤 바꾼 데이터 파일을 덮어쓰지 않습니다.
 		/// </summary>
 		public Hq SkipTodaysSchedule()
 		{
-			return Add("<AutoSendList><Shop_idx>1</Shop_idx><SendDate>" + DateTime.Today.ToString("yyyy-MM-dd")
+			return Set("HqData/Shop/Shop_lunarBit", "2").Add("<AutoSendList><Shop_idx>1</Shop_idx><SendDate>" + DateTime.Today.ToString("yyyy-MM-dd")
 				+ "T00:00:00</SendDate><MmsBit>true</MmsBit><DbBit>true</DbBit></AutoSendList>");
 		}
 

@@ -80,23 +80,34 @@ namespace OMS_Client.Tests
 		}
 
 		[Fact]
-		public void BackupIsUploadedWithTheContractAndRefusedWithout()
+		public void BackupIsUploadedWithTheContractAndRefusedWithoutAndExitYesBacksUpThenEnds()
 		{
-			if (Child.Run(this)) return;
-			List<string> texts = Forms.CloseModals();
 			string m_uploaded = Path.Combine(Environment.GetEnvironmentVariable("OMS_FTP_ROOT"), "backup", "shop01");
-			File.Delete(m_uploaded);
-			using (Hq hq = new Hq())
+			if (Child.Run(this))
 			{
-				hq.Set("HqData/Shop/Shop_dbBackupBit", "1").Save();
-				MainFrame mf = Forms.StartAndWaitSchedule(true);
+				// 종료의 [예]가 다시 올린 백업(자식 프로세스는 그 뒤 0으로 끝났습니다)
 				Assert.Contains("CREATE TABLE `Customer`", File.ReadAllText(m_uploaded));
-				Assert.Contains("최근 DB 백업: " + DateTime.Today.ToString("yyyy-MM-dd"), Forms.Field<System.Windows.Forms.StatusBar>(mf, "statusBar_OMS").Panels[2].Text);
+				return;
 			}
+			List<string> texts = Forms.CloseModals(System.Windows.Forms.DialogResult.Yes);
+			File.Delete(m_uploaded);
 			MainFrame mf2 = Forms.StartAndWaitSchedule(true);
 			texts.Clear();
 			Forms.Field<System.Windows.Forms.MenuItem>(mf2, "menuDbServerBackup").PerformClick();
 			Assert.Contains("데이터베이스 서버백업 사용계약이 체결되지 않았습니다.\n\n관리자에게 연락하여 주십시오.", texts);
+			Assert.False(File.Exists(m_uploaded));
+
+			new Hq().Set("HqData/Shop/Shop_dbBackupBit", "1").Save();
+			MainFrame mf = Forms.StartAndWaitSchedule(true);
+			Assert.Contains("CREATE TABLE `Customer`", File.ReadAllText(m_uploaded));
+			Assert.Contains("최근 DB 백업: " + DateTime.Today.ToString("yyyy-MM-dd"), Forms.Field<System.Windows.Forms.StatusBar>(mf, "statusBar_OMS").Panels[2].Text);
+
+			// 종료 → "Database 서버백업을 진행하고 종료하시겠습니까?" [예]: 백업을 올리고 프로그램을 끝냅니다.
+			File.Delete(m_uploaded);
+			texts.Clear();
+			Forms.Field<System.Windows.Forms.MenuItem>(mf, "menuExit").PerformClick();
+			Forms.Pump(90000);
+			Assert.Fail("끝나지 않았습니다: " + string.Join(" / ", texts));
 		}
 
 		[Fact]

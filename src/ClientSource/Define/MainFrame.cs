@@ -620,7 +620,7 @@ namespace OMS_Client
 
 			if(m_closing == true && m_backuping == false)
 			{
-				GetFormEnding();
+				this.Invoke(new MethodInvoker(GetFormEnding));
 			}
 
 			thSche.Abort();
