@@ -153,8 +153,10 @@ namespace OMS_Client.Tests
 			Assert.Contains("Database 서버백업을 진행하고 종료하시겠습니까?", texts);
 			Assert.True(mf.Visible);
 
-			// 다른 PC: 묻지 않고 끝냅니다(Environment.Exit(0)이 이 자식 프로세스를 0으로 끝냄).
-			mf = Forms.StartAndWaitSchedule(false);
+			// 다른 PC에서 로그인했다면: 묻지 않고 끝냅니다(Environment.Exit(0)이 이 자식 프로세스를 0으로 끝냄).
+			// MainFrame은 하나만 둡니다: 종료의 Application.ExitThread가 닫는 다른 MainFrame의 시간 스레드는 닫힌 상태바를 씁니다.
+			Business biz = new Business();
+			biz.c_IpAddress = new SystemInfomation().GetIpAddress(biz.c_Csname);
 			texts.Clear();
 			Forms.Field<MenuItem>(mf, "menuExit").PerformClick();
 			Assert.Fail("끝나지 않았습니다: " + string.Join(" / ", texts));

@@ -91,19 +91,24 @@ namespace OMS_Client.Tests
 			}
 			List<string> texts = Forms.CloseModals(System.Windows.Forms.DialogResult.Yes);
 			File.Delete(m_uploaded);
-			MainFrame mf2 = Forms.StartAndWaitSchedule(true);
-			texts.Clear();
-			Forms.Field<System.Windows.Forms.MenuItem>(mf2, "menuDbServerBackup").PerformClick();
-			Assert.Contains("데이터베이스 서버백업 사용계약이 체결되지 않았습니다.\n\n관리자에게 연락하여 주십시오.", texts);
-			Assert.False(File.Exists(m_uploaded));
-
+			// MainFrame은 하나만 띄웁니다: 종료의 Application.ExitThread가 닫는 다른 MainFrame은 끝나는 중에 묻고 상태바를 씁니다.
 			new Hq().Set("HqData/Shop/Shop_dbBackupBit", "1").Save();
 			MainFrame mf = Forms.StartAndWaitSchedule(true);
 			Assert.Contains("CREATE TABLE `Customer`", File.ReadAllText(m_uploaded));
 			Assert.Contains("최근 DB 백업: " + DateTime.Today.ToString("yyyy-MM-dd"), Forms.Field<System.Windows.Forms.StatusBar>(mf, "statusBar_OMS").Panels[2].Text);
 
-			// 종료 → "Database 서버백업을 진행하고 종료하시겠습니까?" [예]: 백업을 올리고 프로그램을 끝냅니다.
+			// 본사가 계약을 풀면 [매장초기값 새로고침] 뒤의 백업 메뉴는 거절합니다.
 			File.Delete(m_uploaded);
+			new Hq().Set("HqData/Shop/Shop_dbBackupBit", "0").Save();
+			Forms.Field<System.Windows.Forms.MenuItem>(mf, "menuShopInitialCodeSetting").PerformClick();
+			texts.Clear();
+			Forms.Field<System.Windows.Forms.MenuItem>(mf, "menuDbServerBackup").PerformClick();
+			Assert.Contains("데이터베이스 서버백업 사용계약이 체결되지 않았습니다.\n\n관리자에게 연락하여 주십시오.", texts);
+			Assert.False(File.Exists(m_uploaded));
+
+			new Hq().Set("HqData/Shop/Shop_dbBackupBit", "1").Save();
+			Forms.Field<System.Windows.Forms.MenuItem>(mf, "menuShopInitialCodeSetting").PerformClick();
+			// 종료 → "Database 서버백업을 진행하고 종료하시겠습니까?" [예]: 백업을 올리고 프로그램을 끝냅니다.
 			texts.Clear();
 			Forms.Field<System.Windows.Forms.MenuItem>(mf, "menuExit").PerformClick();
 			Forms.Pump(90000);
