@@ -145,8 +145,8 @@ namespace OMS_Client
 		// 상태바의 시간 위치에 표시
 		private void SetStatusBarTime()
 		{
-			// 상태바의 시간 영역에 표시
-			statusBar_OMS.Panels[3].Text = DateTime.Now.ToString();
+			// 상태바의 시간 영역에 표시(UI 스레드에서)
+			this.Invoke(new MethodInvoker(delegate { statusBar_OMS.Panels[3].Text = DateTime.Now.ToString(); }));
 
 			// 1초간격으로 수행
 			System.Threading.Thread.Sleep(900); 
@@ -200,11 +200,11 @@ namespace OMS_Client
 				SetStatusBarPanelOnline("서버-온라인("+m_serverProcessTime.ToString("#,###,###.##")+"ms)");
 				if(m_serverProcessTime > 100)
 				{
-					this.pictureBox1.ImageLocation = Application.StartupPath + "\\N2.gif";
+					this.Invoke(new MethodInvoker(delegate { this.pictureBox1.ImageLocation = Application.StartupPath + "\\N2.gif"; }));
 				}
 				else
 				{
-					this.pictureBox1.ImageLocation = Application.StartupPath + "\\N1.gif";
+					this.Invoke(new MethodInvoker(delegate { this.pictureBox1.ImageLocation = Application.StartupPath + "\\N1.gif"; }));
 				}
 			}
 			else
@@ -212,7 +212,7 @@ namespace OMS_Client
 				if(!m_bit)
 				{
 					SetStatusBarPanelOnline("서버≠오프라인");
-					pictureBox1.ImageLocation = Application.StartupPath + "\\N3.gif";
+					this.Invoke(new MethodInvoker(delegate { pictureBox1.ImageLocation = Application.StartupPath + "\\N3.gif"; }));
 				}
 			}
 			m_NoticeTick++;
@@ -226,8 +226,8 @@ namespace OMS_Client
 		// 서버-온라인 을 상태바에 표시
 		private void SetStatusBarPanelOnline(string m_bit)
 		{
-			// 상태바의 온라인 영역에 표시
-			statusBar_OMS.Panels[2].Text = m_bit;
+			// 상태바의 온라인 영역에 표시(UI 스레드에서)
+			this.Invoke(new MethodInvoker(delegate { statusBar_OMS.Panels[2].Text = m_bit; }));
 		}
 
 
@@ -333,8 +333,8 @@ namespace OMS_Client
 		// 상태바의 상태 위치에 표시
 		private void SetStatusPanelState()
 		{
-			// 상태바의 상태 영역에 표시
-			statusBar_OMS.Panels[0].Text = biz.StatusText;
+			// 상태바의 상태 영역에 표시(UI 스레드에서)
+			this.SetStatusPanelState2(biz.StatusText);
 		}
 
 		private void t_status_Elapsed(object sender, System.Timers.ElapsedEventArgs e)

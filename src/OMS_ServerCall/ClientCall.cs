@@ -103,13 +103,14 @@ namespace OMS_ServerCall
 
 		#region 문자메세지 자동발송 대상 고객
 		/// <summary>
-		/// 생일자: 양력 생일(Customer_birthSolar 0)은 그 월일로, 음력 생일(1)은 음양력 표에서 그 기간 날짜의 음력 월일로 찾습니다.
+		/// 생일자: 양력 생일(Customer_birthSolar 0)은 그 월일로(새해를 넘는 기간은 12월 31일에서 1월 1일로 이어서), 음력 생일(1)은 음양력 표에서 그 기간 날짜의 음력 월일로 찾습니다.
 		/// </summary>
 		public DataSet GetSmsMessageBirthSelect(string m_AuthorityGroup, int m_Shop_idx, DateTime m_Date1, DateTime m_Date2)
 		{
 			return GetDataSet("dsCustomerToCustomerVisit", "dtCustomerToCustomerVisit", CustomerSelect
 				+ " WHERE c.Shop_idx = @Shop_idx AND" + LastVisit + " AND ("
-				+ " (c.Customer_birthSolar = 0 AND c.Customer_birthMonth * 100 + c.Customer_birthDay BETWEEN @md1 AND @md2)"
+				+ " (c.Customer_birthSolar = 0 AND (c.Customer_birthMonth * 100 + c.Customer_birthDay BETWEEN @md1 AND @md2"
+				+ " OR @md1 > @md2 AND (c.Customer_birthMonth * 100 + c.Customer_birthDay >= @md1 OR c.Customer_birthMonth * 100 + c.Customer_birthDay <= @md2)))"
 				+ " OR (c.Customer_birthSolar = 1 AND EXISTS (SELECT 1 FROM LunarToSolar s WHERE s.solar_date BETWEEN @d1 AND @d2"
 				+ " AND MONTH(s.lunar_date) = c.Customer_birthMonth AND DAY(s.lunar_date) = c.Customer_birthDay)))"
 				+ " ORDER BY c.Customer_idx",
@@ -173,7 +174,9 @@ namespace OMS_ServerCall
 			MySqlConnectionStringBuilder csb = new MySqlConnectionStringBuilder(m_ConnectionString);
 			Directory.CreateDirectory(m_BackupRoot);
 			ProcessStartInfo psi = new ProcessStartInfo("mysqldump", "--host=" + csb.Server + " --port=" + csb.Port + " --user=" + csb.UserID
-				+ " --password=" + csb.Password + " --result-file=\"" + Path.Combine(m_BackupRoot, m_Shop_id) + "\" " + csb.Database);
+				+ " --result-file=\"" + Path.Combine(m_BackupRoot, m_Shop_id) + "\" " + csb.Database);
+			// 패스워드는 명령줄(프로세스 목록)이 아닌 mysqldump의 환경 변수로 넘김
+			psi.EnvironmentVariables["MYSQL_PWD"] = csb.Password;
 			psi.UseShellExecute = false;
 			psi.CreateNoWindow = true;
 			Process p = Process.Start(psi);

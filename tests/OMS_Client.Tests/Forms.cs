@@ -91,6 +91,16 @@ namespace OMS_Client.Tests
 		}
 
 		/// <summary>
+		/// 프로그램의 스레드처럼 다른 스레드에서 부르고, 끝날 때까지 창 메시지를 처리합니다.
+		/// </summary>
+		public static void CallOnThread(object o, string m_name)
+		{
+			System.Threading.Thread t = new System.Threading.Thread(() => Call(o, m_name));
+			t.Start();
+			while (t.IsAlive) Pump(100);
+		}
+
+		/// <summary>
 		/// 사용권한 확인(GetAuthority) 뒤를 Login처럼 돌립니다: 로그인한 컴퓨터 정보와 안경사를 Business에 두고
 		/// Login.GetMainFormStart(시작 과정, MainFrame 열기)를 부릅니다. m_serverPc면 이 컴퓨터가 매장 DB 서버(127.0.0.1)입니다.
 		/// </summary>

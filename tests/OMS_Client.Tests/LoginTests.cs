@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
 using OMS_Business;
 using Xunit;
@@ -78,7 +80,10 @@ namespace OMS_Client.Tests
 			Assert.True(p.WaitForExit(60000));
 			Assert.Equal(0, p.ExitCode);
 			Assert.True(File.Exists(Path.Combine(m_dir, "OMS_AutoUpdate.log")));
-			Assert.Equal("1234", ini.IniReadValue("LoginID", "PW", m_info));
+			// 업데이트 뒤 자동 로그인용 패스워드는 평문이 아닌 현재 사용자 키로 암호화되어 있습니다.
+			string m_pw = ini.IniReadValue("LoginID", "PW", m_info);
+			Assert.NotEqual("1234", m_pw);
+			Assert.Equal("1234", Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(m_pw), null, DataProtectionScope.CurrentUser)));
 			Directory.Delete(m_dir, true);
 		}
 

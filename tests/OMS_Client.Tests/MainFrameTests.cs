@@ -103,17 +103,21 @@ namespace OMS_Client.Tests
 			if (Child.Run(this)) return;
 			Forms.CloseModals();
 			MainFrame mf = Forms.StartBehindLicence(false);
+			// MainFrame이 끈 다른 스레드의 컨트롤 접근 검사를 켭니다: 시간, 온라인 스레드가 예외를 내면 이 프로세스가 끝납니다.
+			Control.CheckForIllegalCrossThreadCalls = true;
 			StatusBar sb = Forms.Field<StatusBar>(mf, "statusBar_OMS");
 			PictureBox light = Forms.Field<PictureBox>(mf, "pictureBox1");
 			// 온라인 스레드의 첫 틱이 신호등 그림을 정합니다.
 			for (int i = 0; i < 50 && light.ImageLocation == null; i++) Forms.Pump(100);
 			Assert.Matches(@"N[12]\.gif$", light.ImageLocation);
-			Forms.Call(mf, "GetOnlineBit");
+			Forms.Pump(1000);
+			Assert.True(DateTime.Now - DateTime.Parse(sb.Panels[3].Text) < TimeSpan.FromSeconds(3));
+			Forms.CallOnThread(mf, "GetOnlineBit");
 			Assert.StartsWith("서버-온라인(", sb.Panels[2].Text);
 			Assert.Matches(@"N[12]\.gif$", light.ImageLocation);
 
 			Forms.Field<OMS_UpdateCheck.AutoUpdate>(mf, "sc").Url = "http://127.0.0.1:9/";
-			Forms.Call(mf, "GetOnlineBit");
+			Forms.CallOnThread(mf, "GetOnlineBit");
 			Assert.Equal("서버≠오프라인", sb.Panels[2].Text);
 			Assert.EndsWith("N3.gif", light.ImageLocation);
 		}

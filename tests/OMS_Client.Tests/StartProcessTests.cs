@@ -72,6 +72,8 @@ namespace OMS_Client.Tests
 			DateTime now = DateTime.Now;
 
 			Assert.Equal(new[] { "김생일", "이음력" }, Names(call.GetSmsMessageBirthSelect("OMS", 1, now, now), "dtCustomerToCustomerVisit"));
+			// 새해를 넘는 기간(오늘부터 다음 해 1월 1일까지)에도 오늘 양력 생일이 듭니다.
+			Assert.Contains("김생일", Names(call.GetSmsMessageBirthSelect("OMS", 1, now, new DateTime(now.Year + 1, 1, 1)), "dtCustomerToCustomerVisit"));
 			Assert.Equal(new[] { "박납품" }, Names(call.GetSmsMessageSupplySelect("OMS", 1, now.AddDays(-7), now.AddDays(-7)), "dtCustomerToCustomerSupply"));
 			DateTime m6 = new DateTime(now.AddMonths(-6).Year, now.AddMonths(-6).Month, 1);
 			DateTime m12 = new DateTime(now.AddMonths(-12).Year, now.AddMonths(-12).Month, 1);

@@ -356,7 +356,8 @@ namespace OMS_Client
 				}
 				if (dataCount > 0) 
 				{
-					GetShopNotice();
+					// 온라인 스레드에서 부르므로 메뉴는 UI 스레드에서 바꿈
+					this.Invoke(new MethodInvoker(GetShopNotice));
 				}
 				
 			}

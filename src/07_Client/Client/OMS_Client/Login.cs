@@ -13,6 +13,7 @@ using System.Diagnostics;
 using System.Runtime.InteropServices;
 using System.Data;
 using System.Text;
+using System.Security.Cryptography;
 using System.IO;
 using System.Net;
 
@@ -222,6 +223,9 @@ namespace OMS_Client
 				txtLoginPassword.Select(0,txtLoginPassword.TextLength);
 				if(LoginPassword.Length > 0 )
 				{
+					// 업데이트 전에 현재 사용자 키로 암호화해 둔 패스워드(이전 버전이 평문으로 둔 값은 그대로)
+					try { LoginPassword = Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(LoginPassword), null, DataProtectionScope.CurrentUser)); }
+					catch { }
 					this.txtLoginPassword.Text	= LoginPassword;
 					btnLogin.PerformClick();
 				}
@@ -411,7 +415,8 @@ namespace OMS_Client
                 sp.StartInfo.WorkingDirectory = Application.StartupPath;
                 sp.StartInfo.FileName = au.GetOMSAutoUpdate_appName();
                 sp.Start();
-                ini.IniWriteValue("LoginID", "PW", txtLoginPassword.Text.Trim(), m_infoPath);
+                // 업데이트 뒤 자동 로그인용 패스워드는 평문이 아닌 현재 사용자 키로 암호화해 둠
+                ini.IniWriteValue("LoginID", "PW", Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(txtLoginPassword.Text.Trim()), null, DataProtectionScope.CurrentUser)), m_infoPath);
                 Environment.Exit(0);
             }
             else
