@@ -93,8 +93,8 @@ namespace OMS_Client
 			Screen PicScreen;
 			PicScreen = Screen.PrimaryScreen;
 			Rectangle r = PicScreen.Bounds;
-			int intScreenWidth	= Convert.ToInt32(r.Width);
-			int intScreenHeight = Convert.ToInt32(r.Height);
+			int intScreenWidth	= r.Width;
+			int intScreenHeight = r.Height;
 			if(intScreenWidth >= 1024 && intScreenHeight >= 768)
 			{
 				this.Location = new Point((intScreenWidth/2) -231,(intScreenHeight/2)-164);
@@ -528,7 +528,7 @@ namespace OMS_Client
 
                 HttpWebRequest hwr = (HttpWebRequest)WebRequest.Create("http://ShopAutoUpdate1.optvendor.example/PublicIpAddress.aspx");
                 hwr.Headers.Add("Accept-Language", "ko-KR");
-                hwr.Method = "post".ToUpper();
+                hwr.Method = "POST";
                 hwr.ContentType = @"application/x-www-form-urlencoded";
                 byte[] bytes = Encoding.Default.GetBytes(sb.ToString());
                 hwr.ContentLength = bytes.Length;
@@ -828,7 +828,7 @@ namespace OMS_Client
             MessageText message = new MessageText();
             foreach (Process p in psopups)
             {
-                if (p.ProcessName.ToString().Equals(message.ProcessName))
+                if (p.ProcessName.Equals(message.ProcessName))
                 {
                     m_count += 1;
                 }
@@ -857,7 +857,7 @@ namespace OMS_Client
         #region KeyPress
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (msg.WParam.ToInt32() == 27) // ESC
+            if (msg.WParam.ToInt32() == (int)Keys.Escape) // ESC
             {
                 Environment.Exit(0);
             }

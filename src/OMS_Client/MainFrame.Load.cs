@@ -72,7 +72,7 @@ namespace OMS_Client
 
 			//공지사항 불러오기
 			GetShopNotice();
-			//facility 잔여 회원권 불러오기
+			//잔여 회원권 불러오기
 			GetShopBilling();
 
 			//문자자동발송 Scheduler Start
@@ -110,18 +110,18 @@ namespace OMS_Client
 		{
 			System.Windows.Forms.Screen s = System.Windows.Forms.Screen.PrimaryScreen;
 			Rectangle r1 = s.Bounds;
-			int iLabel4Width = r1.Width;
-			int iLabel4Hieght = r1.Height;
+			int iScreenWidth = r1.Width;
+			int iScreenHeight = r1.Height;
 
 			if (ini.IniReadValue("CustomerSelect","SelectFormClose",m_infoPath)=="")
 			{
-				if (iLabel4Width > 1772) { ini.IniWriteValue("CustomerSelect","SelectFormClose","Off",m_infoPath); }
+				if (iScreenWidth > 1772) { ini.IniWriteValue("CustomerSelect","SelectFormClose","Off",m_infoPath); }
 				else { ini.IniWriteValue("CustomerSelect","SelectFormClose","On",m_infoPath); }
 			}
 			if (ini.IniReadValue("CustomerSelect","SelectFormClose",m_infoPath) == "Off")
 			{
-				int H = (iLabel4Hieght / 2) - 384;
-				int W = (iLabel4Width / 2) - 512;
+				int H = (iScreenHeight / 2) - 384;
+				int W = (iScreenWidth / 2) - 512;
 
 				this.Location = new System.Drawing.Point( W + 374 + 4, H);
 
@@ -136,12 +136,12 @@ namespace OMS_Client
 		private void GetWidthMoniterFormOpen()
 		{
 			System.Windows.Forms.Screen s = System.Windows.Forms.Screen.PrimaryScreen;
-			int iLabel4Width = s.Bounds.Width;
-			int iLabel4Hieght = s.Bounds.Height;
+			int iScreenWidth = s.Bounds.Width;
+			int iScreenHeight = s.Bounds.Height;
 
-			if (!(iLabel4Width <= 1024 || iLabel4Hieght <= 768))
+			if (!(iScreenWidth <= 1024 || iScreenHeight <= 768))
 			{   //모니터 설정값이 1024x768보다 클경우 중앙에 위치시킨다.
-				this.Location = new System.Drawing.Point(iLabel4Width / 2 - 512, iLabel4Hieght / 2 - 384);
+				this.Location = new System.Drawing.Point(iScreenWidth / 2 - 512, iScreenHeight / 2 - 384);
 			}
 		}
 		//*****************************************************************************************
@@ -376,10 +376,10 @@ namespace OMS_Client
 			//global
 			System.Windows.Forms.Screen s = System.Windows.Forms.Screen.PrimaryScreen;
 			Rectangle r1 = s.Bounds;
-			int iLabel4Width = Convert.ToInt32(r1.Width);
-			int iLabel4Hieght = Convert.ToInt32(r1.Height);
+			int iScreenWidth = r1.Width;
+			int iScreenHeight = r1.Height;
 
-			if (iLabel4Width == 1024 && iLabel4Hieght == 768)
+			if (iScreenWidth == 1024 && iScreenHeight == 768)
 			{
 				this.WindowState = FormWindowState.Maximized;
 			}
@@ -492,7 +492,7 @@ namespace OMS_Client
 
 				SetDbBackupExecuteConfirm();
 				
-				//음양력변환 SYS-0284-001
+				//음양력변환
 				DataRow[] drSelect = biz.ds_Shop.Tables["dsShop"].Select("Shop_idx=" + biz.Shop_idx);
                 if (drSelect[0]["Shop_lunarBit"].ToString() == "0") 
 				{

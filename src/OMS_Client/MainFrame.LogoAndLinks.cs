@@ -17,7 +17,6 @@ namespace OMS_Client
 		/// </summary>
 		private void menuCallBackOpen_Click(object sender, System.EventArgs e)
 		{
-            OMS_SettingUp.SmsDecisionShop.SmsDecision dialog1 = new OMS_SettingUp.SmsDecisionShop.SmsDecision();
             DataRow[] dr = biz.ds_Shop.Tables["dsShop"].Select("Shop_idx=" + biz.Shop_idx);
 
             OMS_SettingUp.CallBackState callBack = new OMS_SettingUp.CallBackState(dr[0]["Shop_tel"].ToString().Replace("-", "").Replace("(", "").Replace(")", "").Replace(" ", ""));

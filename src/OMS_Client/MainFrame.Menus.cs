@@ -97,8 +97,8 @@ namespace OMS_Client
 		{
 			if (biz.Shop_authorityBit == true)
 			{
-				int a_Password = 15;
-				OMS_Business.Authority a_form = new Authority(a_Password);
+				int m_AuthorityMenu_idx = 15;
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
 				a_form.Author +=new AuthorityHandler(OnArrive);
 				a_form.ShowDialog();
 			}
@@ -119,8 +119,8 @@ namespace OMS_Client
 		{
 			if (biz.Shop_authorityBit == true)
 			{
-				int a_Password = 21;
-				OMS_Business.Authority a_form = new Authority(a_Password);
+				int m_AuthorityMenu_idx = 21;
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
 				a_form.Author +=new AuthorityHandler(OnArrive);
 				a_form.ShowDialog();			
 			}
@@ -142,8 +142,8 @@ namespace OMS_Client
 		{
 			if (biz.Shop_authorityBit == true)
 			{
-				int a_Password = 9;
-				OMS_Business.Authority a_form = new Authority(a_Password);
+				int m_AuthorityMenu_idx = 9;
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
 				a_form.Author +=new AuthorityHandler(OnArrive);
 				a_form.ShowDialog();
 			}
@@ -168,8 +168,8 @@ namespace OMS_Client
 		{
 			if (biz.Shop_authorityBit == true)
 			{
-				int a_Password = 42;
-				OMS_Business.Authority a_form = new Authority(a_Password);
+				int m_AuthorityMenu_idx = 42;
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
 				a_form.Author +=new AuthorityHandler(OnArrive);
 				a_form.ShowDialog();	
 			}
@@ -192,8 +192,8 @@ namespace OMS_Client
 		{
 			if (biz.Shop_authorityBit == true)
 			{
-				int a_Password = 11;
-				OMS_Business.Authority a_form = new Authority(a_Password);
+				int m_AuthorityMenu_idx = 11;
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
 				a_form.Author +=new AuthorityHandler(OnArrive);
 				a_form.ShowDialog();	
 			}
@@ -218,8 +218,8 @@ namespace OMS_Client
 		{
 			if (biz.Shop_authorityBit == true)
 			{
-				int a_Password = 22;
-				OMS_Business.Authority a_form = new Authority(a_Password);
+				int m_AuthorityMenu_idx = 22;
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
 				a_form.Author +=new AuthorityHandler(OnArrive);
 				a_form.ShowDialog();	
 			}
@@ -256,8 +256,8 @@ namespace OMS_Client
 		{
 			if (biz.Shop_authorityBit == true)
 			{
-				int a_Password = 23;
-				OMS_Business.Authority a_form = new Authority(a_Password);
+				int m_AuthorityMenu_idx = 23;
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
 				a_form.Author +=new AuthorityHandler(OnArrive);
 				a_form.ShowDialog();	
 			}
@@ -312,8 +312,8 @@ namespace OMS_Client
 		{
 			if (biz.Shop_authorityBit == true)
 			{
-				int a_Password = 43;
-				OMS_Business.Authority a_form = new Authority(a_Password);
+				int m_AuthorityMenu_idx = 43;
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
 				a_form.Author +=new AuthorityHandler(OnArrive);
 				a_form.Owner = this;
 				a_form.ShowDialog(this);
@@ -342,8 +342,8 @@ namespace OMS_Client
 		{
 			if (biz.Shop_authorityBit == true)
 			{
-				int a_Password = 7;
-				OMS_Business.Authority a_form = new Authority(a_Password);
+				int m_AuthorityMenu_idx = 7;
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
 				a_form.Author +=new AuthorityHandler(OnArrive);
 				a_form.ShowDialog();	
 			}
@@ -366,8 +366,8 @@ namespace OMS_Client
 		{
 			if (biz.Shop_authorityBit == true)
 			{
-				int a_Password = 17;
-				OMS_Business.Authority a_form = new Authority(a_Password);
+				int m_AuthorityMenu_idx = 17;
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
 				a_form.Author +=new AuthorityHandler(OnArrive);
 				a_form.ShowDialog();
 			}
@@ -390,8 +390,8 @@ namespace OMS_Client
 		{
 			if (biz.Shop_authorityBit == true)
 			{
-				int a_Password = 18;
-				OMS_Business.Authority a_form = new Authority(a_Password);
+				int m_AuthorityMenu_idx = 18;
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
 				a_form.Author +=new AuthorityHandler(OnArrive);
 				a_form.ShowDialog();	
 			}
@@ -413,8 +413,8 @@ namespace OMS_Client
 		{
 			if (biz.Shop_authorityBit == true)
 			{
-				int a_Password = 19;
-				OMS_Business.Authority a_form = new Authority(a_Password);
+				int m_AuthorityMenu_idx = 19;
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
 				a_form.Author +=new AuthorityHandler(OnArrive);
 				a_form.ShowDialog(this);	
 			}
@@ -472,8 +472,8 @@ namespace OMS_Client
 		{
 			if (biz.Shop_authorityBit == true)
 			{
-				int a_Password = 44;
-				OMS_Business.Authority a_form = new Authority(a_Password);
+				int m_AuthorityMenu_idx = 44;
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
 				a_form.Author +=new AuthorityHandler(OnArrive);
 				a_form.ShowDialog();
 			}
@@ -496,8 +496,8 @@ namespace OMS_Client
 		{
 			if (biz.Shop_authorityBit == true)
 			{
-				int a_Password = 25;
-				OMS_Business.Authority a_form = new Authority(a_Password);
+				int m_AuthorityMenu_idx = 25;
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
 				a_form.Author +=new AuthorityHandler(OnArrive);
 				a_form.ShowDialog();
 			}
@@ -546,8 +546,8 @@ namespace OMS_Client
 		{
 			if (biz.Shop_authorityBit == true)
 			{
-				int a_Password = 26;
-				OMS_Business.Authority a_form = new Authority(a_Password);
+				int m_AuthorityMenu_idx = 26;
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
 				a_form.Author +=new AuthorityHandler(OnArrive);
 				a_form.ShowDialog();	
 			}
@@ -569,8 +569,8 @@ namespace OMS_Client
 		{
 			if (biz.Shop_authorityBit == true)
 			{
-				int a_Password = 27;
-				OMS_Business.Authority a_form = new Authority(a_Password);
+				int m_AuthorityMenu_idx = 27;
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
 				a_form.Author +=new AuthorityHandler(OnArrive);
 				a_form.ShowDialog();
 			}
@@ -592,8 +592,8 @@ namespace OMS_Client
 		{
 			if (biz.Shop_authorityBit == true)
 			{
-				int a_Password = 28;
-				OMS_Business.Authority a_form = new Authority(a_Password);
+				int m_AuthorityMenu_idx = 28;
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
 				a_form.Author +=new AuthorityHandler(OnArrive);
 				a_form.ShowDialog();
 			}
@@ -614,8 +614,8 @@ namespace OMS_Client
 		{
 			if (biz.Shop_authorityBit == true)
 			{
-				int a_Password = 29;
-				OMS_Business.Authority a_form = new Authority(a_Password);
+				int m_AuthorityMenu_idx = 29;
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
 				a_form.Author +=new AuthorityHandler(OnArrive);
 				a_form.ShowDialog();
 			}
@@ -636,8 +636,8 @@ namespace OMS_Client
 		{
 			if (biz.Shop_authorityBit == true)
 			{
-				int a_Password = 30;
-				OMS_Business.Authority a_form = new Authority(a_Password);
+				int m_AuthorityMenu_idx = 30;
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
 				a_form.Author +=new AuthorityHandler(OnArrive);
 				a_form.ShowDialog();			
 			}
@@ -658,8 +658,8 @@ namespace OMS_Client
 		{
 			if (biz.Shop_authorityBit == true)
 			{
-				int a_Password = 31;
-				OMS_Business.Authority a_form = new Authority(a_Password);
+				int m_AuthorityMenu_idx = 31;
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
 				a_form.Author +=new AuthorityHandler(OnArrive);
 				a_form.ShowDialog();
 			}
@@ -680,8 +680,8 @@ namespace OMS_Client
 		{
 			if (biz.Shop_authorityBit == true)
 			{
-				int a_Password = 32;
-				OMS_Business.Authority a_form = new Authority(a_Password);
+				int m_AuthorityMenu_idx = 32;
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
 				a_form.Author +=new AuthorityHandler(OnArrive);
 				a_form.ShowDialog();
 			}
@@ -702,8 +702,8 @@ namespace OMS_Client
 		{
 			if (biz.Shop_authorityBit == true)
 			{
-				int a_Password = 33;
-				OMS_Business.Authority a_form = new Authority(a_Password);
+				int m_AuthorityMenu_idx = 33;
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
 				a_form.Author +=new AuthorityHandler(OnArrive);
 				a_form.ShowDialog();
 			}
@@ -724,8 +724,8 @@ namespace OMS_Client
 		{
 			if (biz.Shop_authorityBit == true)
 			{
-				int a_Password = 34;
-				OMS_Business.Authority a_form = new Authority(a_Password);
+				int m_AuthorityMenu_idx = 34;
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
 				a_form.Author +=new AuthorityHandler(OnArrive);
 				a_form.ShowDialog();			
 			}
@@ -746,8 +746,8 @@ namespace OMS_Client
 		{
 			if (biz.Shop_authorityBit == true)
 			{
-				int a_Password = 35;
-				OMS_Business.Authority a_form = new Authority(a_Password);
+				int m_AuthorityMenu_idx = 35;
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
 				a_form.Author +=new AuthorityHandler(OnArrive);
 				a_form.ShowDialog();
 			}
@@ -768,8 +768,8 @@ namespace OMS_Client
 		{
 			if (biz.Shop_authorityBit == true)
 			{
-				int a_Password = 36;
-				OMS_Business.Authority a_form = new Authority(a_Password);
+				int m_AuthorityMenu_idx = 36;
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
 				a_form.Author +=new AuthorityHandler(OnArrive);
 				a_form.ShowDialog();
 			}
@@ -790,8 +790,8 @@ namespace OMS_Client
 		{
 			if (biz.Shop_authorityBit == true)
 			{
-				int a_Password = 37;
-				OMS_Business.Authority a_form = new Authority(a_Password);
+				int m_AuthorityMenu_idx = 37;
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
 				a_form.Author +=new AuthorityHandler(OnArrive);
 				a_form.ShowDialog();
 			}
@@ -811,8 +811,8 @@ namespace OMS_Client
 		{
 			if (biz.Shop_authorityBit == true)
 			{
-				int a_Password = 38;
-				OMS_Business.Authority a_form = new Authority(a_Password);
+				int m_AuthorityMenu_idx = 38;
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
 				a_form.Author +=new AuthorityHandler(OnArrive);
 				a_form.ShowDialog();
 			}
@@ -833,8 +833,8 @@ namespace OMS_Client
 		{
 			if (biz.Shop_authorityBit == true)
 			{
-				int a_Password = 39;
-				OMS_Business.Authority a_form = new Authority(a_Password);
+				int m_AuthorityMenu_idx = 39;
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
 				a_form.Author +=new AuthorityHandler(OnArrive);
 				a_form.ShowDialog();
 			}
@@ -861,8 +861,8 @@ namespace OMS_Client
 		{
 			if (biz.Shop_authorityBit == true)
 			{
-				int a_Password = 45;
-				OMS_Business.Authority a_form = new Authority(a_Password);
+				int m_AuthorityMenu_idx = 45;
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
 				a_form.Author +=new AuthorityHandler(OnArrive);
 				a_form.ShowDialog();
 			}

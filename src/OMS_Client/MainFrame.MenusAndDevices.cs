@@ -21,9 +21,9 @@ namespace OMS_Client
 		{
 			if(biz.Shop_authorityBit)
 			{
-				int value = 47;
+				int m_AuthorityMenu_idx = 47;
 
-				OMS_Business.Authority author = new OMS_Business.Authority(value);
+				OMS_Business.Authority author = new OMS_Business.Authority(m_AuthorityMenu_idx);
 				author.Author += new OMS_Business.AuthorityHandler(OnArrive);
 				author.ShowDialog();
 			}
@@ -35,18 +35,18 @@ namespace OMS_Client
 
 		private void GoodsNameShopBuyingSumOpen()
 		{
-			OMS_Statistics.GoodsNameShopBuyingSum file = new OMS_Statistics.GoodsNameShopBuyingSum();
-			file.StatusTextEventCall +=new OMS_Statistics.GoodsNameShopBuyingSum.StatusTextHandlerCall(OnSendStatusTextCall);
-			file.Show();
+			OMS_Statistics.GoodsNameShopBuyingSum view = new OMS_Statistics.GoodsNameShopBuyingSum();
+			view.StatusTextEventCall +=new OMS_Statistics.GoodsNameShopBuyingSum.StatusTextHandlerCall(OnSendStatusTextCall);
+			view.Show();
 		}
 
 		private void menuGoodsNameShopSellingSum_Click(object sender, System.EventArgs e)
 		{
 			if(biz.Shop_authorityBit)
 			{
-				int value = 48;
+				int m_AuthorityMenu_idx = 48;
 
-				OMS_Business.Authority author = new OMS_Business.Authority(value);
+				OMS_Business.Authority author = new OMS_Business.Authority(m_AuthorityMenu_idx);
 				author.Author += new OMS_Business.AuthorityHandler(OnArrive);
 				author.ShowDialog();
 			}
@@ -58,9 +58,9 @@ namespace OMS_Client
 
 		private void GoodsNameShopSellingSumOpen()
 		{
-			OMS_Statistics.GoodsNameShopSellingSum file = new OMS_Statistics.GoodsNameShopSellingSum();
-			file.StatusTextEventCall +=new OMS_Statistics.GoodsNameShopSellingSum.StatusTextHandlerCall(OnSendStatusTextCall);
-			file.Show();
+			OMS_Statistics.GoodsNameShopSellingSum view = new OMS_Statistics.GoodsNameShopSellingSum();
+			view.StatusTextEventCall +=new OMS_Statistics.GoodsNameShopSellingSum.StatusTextHandlerCall(OnSendStatusTextCall);
+			view.Show();
 		}		
 		#endregion
 
@@ -124,9 +124,9 @@ namespace OMS_Client
 		{
 			if(biz.Shop_authorityBit)
 			{
-				int value = 49;
+				int m_AuthorityMenu_idx = 49;
 
-				OMS_Business.Authority author = new OMS_Business.Authority(value);
+				OMS_Business.Authority author = new OMS_Business.Authority(m_AuthorityMenu_idx);
 				author.Author += new OMS_Business.AuthorityHandler(OnArrive);
 				author.ShowDialog();
 			}
@@ -138,24 +138,24 @@ namespace OMS_Client
 
 		private void WholesalePaymentDateSelectOpen()
 		{
-			OMS_Goods.DateWholesalePayment_search file = new OMS_Goods.DateWholesalePayment_search();
-			file.StatusTextEventCall +=new OMS_Goods.DateWholesalePayment_search.StatusTextHandlerCall(OnSendStatusTextCall);
-			file.Show();
+			OMS_Goods.DateWholesalePayment_search view = new OMS_Goods.DateWholesalePayment_search();
+			view.StatusTextEventCall +=new OMS_Goods.DateWholesalePayment_search.StatusTextHandlerCall(OnSendStatusTextCall);
+			view.Show();
 		}
 		#endregion
 
 		private void menuProgramQuestion_Click(object sender, System.EventArgs e)
 		{
-			OMS_SettingUp.ProgramQuestion one = new OMS_SettingUp.ProgramQuestion();
-			one.ShowDialog();
+			OMS_SettingUp.ProgramQuestion view = new OMS_SettingUp.ProgramQuestion();
+			view.ShowDialog();
 		}
 		#region :: 모니터 설정
 		private void menuMovieSetting_Click(object sender, System.EventArgs e)
 		{
-			OMS_SettingUp.CustomerMonitorSetting_form file = new OMS_SettingUp.CustomerMonitorSetting_form();
-			file.MovieSetting +=new OMS_SettingUp.MovieHandler(monitor_MovieSetting);
-			file.StatusTextEventCall +=new OMS_SettingUp.CustomerMonitorSetting_form.StatusTextHandlerCall(OnSendStatusTextCall);
-			file.ShowDialog();
+			OMS_SettingUp.CustomerMonitorSetting_form view = new OMS_SettingUp.CustomerMonitorSetting_form();
+			view.MovieSetting +=new OMS_SettingUp.MovieHandler(monitor_MovieSetting);
+			view.StatusTextEventCall +=new OMS_SettingUp.CustomerMonitorSetting_form.StatusTextHandlerCall(OnSendStatusTextCall);
+			view.ShowDialog();
 		}
 
 		private void monitor_MovieSetting()
@@ -212,9 +212,9 @@ namespace OMS_Client
 		{
 			if(biz.Shop_authorityBit)
 			{
-				int value = 52;
+				int m_AuthorityMenu_idx = 52;
 
-				OMS_Business.Authority author = new OMS_Business.Authority(value);
+				OMS_Business.Authority author = new OMS_Business.Authority(m_AuthorityMenu_idx);
 				author.Author += new OMS_Business.AuthorityHandler(OnArrive);
 				author.ShowDialog();
 			}
@@ -238,9 +238,9 @@ namespace OMS_Client
 		{
 			if(biz.Shop_authorityBit)
 			{
-				int value = 53;
+				int m_AuthorityMenu_idx = 53;
 
-				OMS_Business.Authority author = new OMS_Business.Authority(value);
+				OMS_Business.Authority author = new OMS_Business.Authority(m_AuthorityMenu_idx);
 				author.Author += new OMS_Business.AuthorityHandler(OnArrive);
 				author.ShowDialog();
 			}
@@ -263,9 +263,9 @@ namespace OMS_Client
 		{
 			if(biz.Shop_authorityBit)
 			{
-				int value = 54;
+				int m_AuthorityMenu_idx = 54;
 
-				OMS_Business.Authority author = new OMS_Business.Authority(value);
+				OMS_Business.Authority author = new OMS_Business.Authority(m_AuthorityMenu_idx);
 				author.Author += new OMS_Business.AuthorityHandler(OnArrive);
 				author.ShowDialog();
 			}
@@ -277,9 +277,9 @@ namespace OMS_Client
 
 		private void GoodsWholesaleGoodsSelectOpen()
 		{
-			OMS_Goods.WholesaleGoodsSale_search file = new OMS_Goods.WholesaleGoodsSale_search(0,"",DateTime.Now,DateTime.Now);
-			file.StatusTextEventCall += new OMS_Goods.WholesaleGoodsSale_search.StatusTextHandlerCall(OnSendStatusTextCall);
-			file.Show();
+			OMS_Goods.WholesaleGoodsSale_search view = new OMS_Goods.WholesaleGoodsSale_search(0,"",DateTime.Now,DateTime.Now);
+			view.StatusTextEventCall += new OMS_Goods.WholesaleGoodsSale_search.StatusTextHandlerCall(OnSendStatusTextCall);
+			view.Show();
 		}
 		#endregion
 
@@ -288,9 +288,9 @@ namespace OMS_Client
 		{
 			if(biz.Shop_authorityBit)
 			{
-				int value = 55;
+				int m_AuthorityMenu_idx = 55;
 
-				OMS_Business.Authority author = new OMS_Business.Authority(value);
+				OMS_Business.Authority author = new OMS_Business.Authority(m_AuthorityMenu_idx);
 				author.Author += new OMS_Business.AuthorityHandler(OnArrive);
 				author.ShowDialog();
 			}
@@ -302,9 +302,9 @@ namespace OMS_Client
 
 		private void GoodsSaleDateGoodsSelectOpen()
 		{
-			OMS_Goods.DateWholesaleGoodsSale_search file = new OMS_Goods.DateWholesaleGoodsSale_search();
-			file.StatusTextEventCall += new OMS_Goods.DateWholesaleGoodsSale_search.StatusTextHandlerCall(OnSendStatusTextCall);
-			file.Show();
+			OMS_Goods.DateWholesaleGoodsSale_search view = new OMS_Goods.DateWholesaleGoodsSale_search();
+			view.StatusTextEventCall += new OMS_Goods.DateWholesaleGoodsSale_search.StatusTextHandlerCall(OnSendStatusTextCall);
+			view.Show();
 		}
 		#endregion
 		
@@ -313,9 +313,9 @@ namespace OMS_Client
 		{
 			if(biz.Shop_authorityBit)
 			{
-				int value = 56;
+				int m_AuthorityMenu_idx = 56;
 
-				OMS_Business.Authority author = new OMS_Business.Authority(value);
+				OMS_Business.Authority author = new OMS_Business.Authority(m_AuthorityMenu_idx);
 				author.Author += new OMS_Business.AuthorityHandler(OnArrive);
 				author.ShowDialog();
 			}
@@ -327,16 +327,16 @@ namespace OMS_Client
 
 		private void GoodsWholesalePaymentDateSelectOpen()
 		{
-			OMS_Goods.DateWholesalePaymentSale_search file = new OMS_Goods.DateWholesalePaymentSale_search();
-			file.StatusTextEventCall += new OMS_Goods.DateWholesalePaymentSale_search.StatusTextHandlerCall(OnSendStatusTextCall);
-			file.Show();
+			OMS_Goods.DateWholesalePaymentSale_search view = new OMS_Goods.DateWholesalePaymentSale_search();
+			view.StatusTextEventCall += new OMS_Goods.DateWholesalePaymentSale_search.StatusTextHandlerCall(OnSendStatusTextCall);
+			view.Show();
 		}
 		#endregion
 
 		private void menuYongSuToCashBox_Click(object sender, System.EventArgs e)
 		{
-			OMS_SettingUp.CashBoxStateSetting file = new OMS_SettingUp.CashBoxStateSetting();
-			file.ShowDialog();
+			OMS_SettingUp.CashBoxStateSetting view = new OMS_SettingUp.CashBoxStateSetting();
+			view.ShowDialog();
 		}
 
 		#region :: Pos 승인내역
@@ -344,9 +344,9 @@ namespace OMS_Client
 		{
 			if(biz.Shop_authorityBit)
 			{
-				int value = 57;
+				int m_AuthorityMenu_idx = 57;
 
-				OMS_Business.Authority author = new OMS_Business.Authority(value);
+				OMS_Business.Authority author = new OMS_Business.Authority(m_AuthorityMenu_idx);
 				author.Author += new OMS_Business.AuthorityHandler(OnArrive);
 				author.ShowDialog();
 			}
@@ -378,8 +378,8 @@ namespace OMS_Client
 
 		private void menuSignpadSetting_Click(object sender, System.EventArgs e)
 		{
-			OMS_SettingUp.CatPortSetting_form file = new OMS_SettingUp.CatPortSetting_form();
-			file.ShowDialog();
+			OMS_SettingUp.CatPortSetting_form view = new OMS_SettingUp.CatPortSetting_form();
+			view.ShowDialog();
 		}
 
 		private void menuHelpWord_Click(object sender, System.EventArgs e)
@@ -408,9 +408,9 @@ namespace OMS_Client
 		{
 			if(biz.Shop_authorityBit)
 			{
-				int value = 58;
+				int m_AuthorityMenu_idx = 58;
 
-				OMS_Business.Authority author = new OMS_Business.Authority(value);
+				OMS_Business.Authority author = new OMS_Business.Authority(m_AuthorityMenu_idx);
 				author.Author += new OMS_Business.AuthorityHandler(OnArrive);
 				author.ShowDialog();
 			}
@@ -445,9 +445,9 @@ namespace OMS_Client
 		{
 			if(biz.Shop_authorityBit)
 			{
-				int value = 59;
+				int m_AuthorityMenu_idx = 59;
 
-				OMS_Business.Authority author = new OMS_Business.Authority(value);
+				OMS_Business.Authority author = new OMS_Business.Authority(m_AuthorityMenu_idx);
 				author.Author += new OMS_Business.AuthorityHandler(OnArrive);
 				author.ShowDialog();
 			}
@@ -459,9 +459,9 @@ namespace OMS_Client
 
 		private void WholesaleAllShopSelectOpen()
 		{
-			OMS_Goods.WholesaleAllShop_search file = new OMS_Goods.WholesaleAllShop_search();
-			file.StatusTextEventCall +=new OMS_Goods.WholesaleAllShop_search.StatusTextHandlerCall(OnSendStatusTextCall);
-			file.Show();
+			OMS_Goods.WholesaleAllShop_search view = new OMS_Goods.WholesaleAllShop_search();
+			view.StatusTextEventCall +=new OMS_Goods.WholesaleAllShop_search.StatusTextHandlerCall(OnSendStatusTextCall);
+			view.Show();
 		}
 		#endregion
 
@@ -470,9 +470,9 @@ namespace OMS_Client
 		{
 			if(biz.Shop_authorityBit)
 			{
-				int value = 60;
+				int m_AuthorityMenu_idx = 60;
 
-				OMS_Business.Authority author = new OMS_Business.Authority(value);
+				OMS_Business.Authority author = new OMS_Business.Authority(m_AuthorityMenu_idx);
 				author.Author += new OMS_Business.AuthorityHandler(OnArrive);
 				author.ShowDialog();
 			}
@@ -484,9 +484,9 @@ namespace OMS_Client
 
 		private void WholesaleAllShopSaleSelectOpen()
 		{
-			OMS_Goods.WholesaleAllShopSale_search file = new OMS_Goods.WholesaleAllShopSale_search();
-			file.StatusTextEventCall +=new OMS_Goods.WholesaleAllShopSale_search.StatusTextHandlerCall(OnSendStatusTextCall);
-			file.Show();
+			OMS_Goods.WholesaleAllShopSale_search view = new OMS_Goods.WholesaleAllShopSale_search();
+			view.StatusTextEventCall +=new OMS_Goods.WholesaleAllShopSale_search.StatusTextHandlerCall(OnSendStatusTextCall);
+			view.Show();
 		}
 		#endregion
 
@@ -495,9 +495,9 @@ namespace OMS_Client
 		{
 			if(biz.Shop_authorityBit)
 			{
-				int value = 61;
+				int m_AuthorityMenu_idx = 61;
 
-				OMS_Business.Authority author = new OMS_Business.Authority(value);
+				OMS_Business.Authority author = new OMS_Business.Authority(m_AuthorityMenu_idx);
 				author.Author += new OMS_Business.AuthorityHandler(OnArrive);
 				author.ShowDialog();
 			}
@@ -509,9 +509,9 @@ namespace OMS_Client
 
 		private void DateWholesaleGoodsBuyingGoodsCodeSelectOpen()
 		{
-			OMS_Goods.DateWholesaleGoodsBuyingGoodsCode_search file = new OMS_Goods.DateWholesaleGoodsBuyingGoodsCode_search();
-			file.StatusTextEventCall += new OMS_Goods.DateWholesaleGoodsBuyingGoodsCode_search.StatusTextHandlerCall(OnSendStatusTextCall);
-			file.Show();
+			OMS_Goods.DateWholesaleGoodsBuyingGoodsCode_search view = new OMS_Goods.DateWholesaleGoodsBuyingGoodsCode_search();
+			view.StatusTextEventCall += new OMS_Goods.DateWholesaleGoodsBuyingGoodsCode_search.StatusTextHandlerCall(OnSendStatusTextCall);
+			view.Show();
 		}
 		#endregion
 
@@ -520,9 +520,9 @@ namespace OMS_Client
 		{
 			if(biz.Shop_authorityBit)
 			{
-				int value = 62;
+				int m_AuthorityMenu_idx = 62;
 
-				OMS_Business.Authority author = new OMS_Business.Authority(value);
+				OMS_Business.Authority author = new OMS_Business.Authority(m_AuthorityMenu_idx);
 				author.Author += new OMS_Business.AuthorityHandler(OnArrive);
 				author.ShowDialog();
 			}
@@ -534,9 +534,9 @@ namespace OMS_Client
 
 		private void DateWholesaleGoodsSaleGoodsCodeSelectOpen()
 		{
-			OMS_Goods.DateWholesaleGoodsSaleGoodsCode_search file = new OMS_Goods.DateWholesaleGoodsSaleGoodsCode_search();
-			file.StatusTextEventCall += new OMS_Goods.DateWholesaleGoodsSaleGoodsCode_search.StatusTextHandlerCall(OnSendStatusTextCall);
-			file.Show();
+			OMS_Goods.DateWholesaleGoodsSaleGoodsCode_search view = new OMS_Goods.DateWholesaleGoodsSaleGoodsCode_search();
+			view.StatusTextEventCall += new OMS_Goods.DateWholesaleGoodsSaleGoodsCode_search.StatusTextHandlerCall(OnSendStatusTextCall);
+			view.Show();
 		}
 		#endregion
 
@@ -545,9 +545,9 @@ namespace OMS_Client
 		{
 			if(biz.Shop_authorityBit)
 			{
-				int value = 63;
+				int m_AuthorityMenu_idx = 63;
 
-				OMS_Business.Authority author = new OMS_Business.Authority(value);
+				OMS_Business.Authority author = new OMS_Business.Authority(m_AuthorityMenu_idx);
 				author.Author += new OMS_Business.AuthorityHandler(OnArrive);
 				author.ShowDialog();
 			}
@@ -574,10 +574,10 @@ namespace OMS_Client
 
 		private void menuCodeCardSort_Click(object sender, System.EventArgs e)
 		{
-			OMS_SettingUp.CodeCardSortSetting_form file = new OMS_SettingUp.CodeCardSortSetting_form();
-			file.CodeCardSort +=new OMS_SettingUp.CodeCardSortSetting_form.CodeCardSortSettingHandler(card_CodeCardSort);
-			file.StatusTextEventCall +=new OMS_SettingUp.CodeCardSortSetting_form.StatusTextHandlerCall(OnSendStatusTextCall);
-			file.ShowDialog();
+			OMS_SettingUp.CodeCardSortSetting_form view = new OMS_SettingUp.CodeCardSortSetting_form();
+			view.CodeCardSort +=new OMS_SettingUp.CodeCardSortSetting_form.CodeCardSortSettingHandler(card_CodeCardSort);
+			view.StatusTextEventCall +=new OMS_SettingUp.CodeCardSortSetting_form.StatusTextHandlerCall(OnSendStatusTextCall);
+			view.ShowDialog();
 		}
 
 		private void card_CodeCardSort()
@@ -635,9 +635,9 @@ namespace OMS_Client
 		{
 			if(biz.Shop_authorityBit)
 			{
-				int value = 64;
+				int m_AuthorityMenu_idx = 64;
 
-				OMS_Business.Authority author = new OMS_Business.Authority(value);
+				OMS_Business.Authority author = new OMS_Business.Authority(m_AuthorityMenu_idx);
 				author.Author += new OMS_Business.AuthorityHandler(OnArrive);
 				author.ShowDialog();
 			}
@@ -649,18 +649,18 @@ namespace OMS_Client
 
 		private void SellerGoodsShopSellingSumOpen()
 		{
-			OMS_Statistics.SellerGoodsShopSellingSum file = new OMS_Statistics.SellerGoodsShopSellingSum();
-			file.StatusTextEventCall +=new OMS_Statistics.SellerGoodsShopSellingSum.StatusTextHandlerCall(OnSendStatusTextCall);
-			file.Show();
+			OMS_Statistics.SellerGoodsShopSellingSum view = new OMS_Statistics.SellerGoodsShopSellingSum();
+			view.StatusTextEventCall +=new OMS_Statistics.SellerGoodsShopSellingSum.StatusTextHandlerCall(OnSendStatusTextCall);
+			view.Show();
 		}
 
 		private void menuOpticalerGoodsShopSellingSum_Click(object sender, System.EventArgs e)
 		{
 			if(biz.Shop_authorityBit)
 			{
-				int value = 65;
+				int m_AuthorityMenu_idx = 65;
 
-				OMS_Business.Authority author = new OMS_Business.Authority(value);
+				OMS_Business.Authority author = new OMS_Business.Authority(m_AuthorityMenu_idx);
 				author.Author += new OMS_Business.AuthorityHandler(OnArrive);
 				author.ShowDialog();
 			}
@@ -672,9 +672,9 @@ namespace OMS_Client
 
 		private void OpticalerGoodsShopSellingSumOpen()
 		{
-			OMS_Statistics.OpticalerGoodsShopSellingSum file = new OMS_Statistics.OpticalerGoodsShopSellingSum();
-			file.StatusTextEventCall +=new OMS_Statistics.OpticalerGoodsShopSellingSum.StatusTextHandlerCall(OnSendStatusTextCall);
-			file.Show();
+			OMS_Statistics.OpticalerGoodsShopSellingSum view = new OMS_Statistics.OpticalerGoodsShopSellingSum();
+			view.StatusTextEventCall +=new OMS_Statistics.OpticalerGoodsShopSellingSum.StatusTextHandlerCall(OnSendStatusTextCall);
+			view.Show();
 		}
 		#endregion
 
@@ -685,8 +685,8 @@ namespace OMS_Client
 
 		private void menuYongsuText_Click(object sender, System.EventArgs e)
 		{
-			OMS_SettingUp.YongsuText file = new OMS_SettingUp.YongsuText();
-			file.ShowDialog();
+			OMS_SettingUp.YongsuText view = new OMS_SettingUp.YongsuText();
+			view.ShowDialog();
 		}
 
 		private void menuVisitSetting_Click(object sender, System.EventArgs e)
@@ -717,14 +717,13 @@ namespace OMS_Client
 		/// <param name="m"></param>
 		protected override void WndProc(ref Message m)
 		{
-			if(m.Msg == 0x0219)
+			if(m.Msg == WM_DEVICECHANGE)
 			{
-				IntPtr devType = m.WParam;
-				uint wParam = (uint)devType.ToInt32();
+				uint wParam = (uint)m.WParam.ToInt32();
 
 				switch(wParam)
 				{
-					case 0x8000 :
+					case DBT_DEVICEARRIVAL :
 						StringBuilder sb1 = new StringBuilder();
 						int devType1 = System.Runtime.InteropServices.Marshal.ReadInt32(m.LParam, 4);
 						int i = 12;
@@ -742,23 +741,23 @@ namespace OMS_Client
 						}
 						switch (devType1)
 						{
-							case 2 :
+							case (int)DBT_DEVTYP_VOLUME :
 								biz.StatusState = true;
 								biz.StatusText = ":::USB 장치가 연결 됨 (VOLUME)";
 								OnSendStatusTextCall();
 								break;
-							case 3 :
+							case (int)DBT_DEVTYP_PORT :
 								biz.StatusState = true;
 								biz.StatusText = ":::USB 장치가 연결 됨 (PORT) : "+sb1.ToString();
 								OnSendStatusTextCall();
 								break;
 						}
 						break;
-					case 0x8004 :
-						if(System.Runtime.InteropServices.Marshal.ReadInt32(m.LParam, 4) == 3)
+					case DBT_DEVICEREMOVECOMPLETE :
+						if(System.Runtime.InteropServices.Marshal.ReadInt32(m.LParam, 4) == DBT_DEVTYP_PORT)
 						{
 							StringBuilder sb3 = new StringBuilder();
-							int devType3 = System.Runtime.InteropServices.Marshal.ReadInt32(m.LParam, 4);
+
 							int j = 12;
 							while(true)
 							{
@@ -777,7 +776,7 @@ namespace OMS_Client
 							OnSendStatusTextCall();
 						}
 						break;
-					case 0x0007 :
+					case DBT_DEVNODES_CHANGED :
 						break;
 				}
 			}
@@ -822,9 +821,9 @@ namespace OMS_Client
 		{
 			if(biz.Shop_authorityBit)
 			{
-				int value = 66;
+				int m_AuthorityMenu_idx = 66;
 
-				OMS_Business.Authority author = new OMS_Business.Authority(value);
+				OMS_Business.Authority author = new OMS_Business.Authority(m_AuthorityMenu_idx);
 				author.Author += new OMS_Business.AuthorityHandler(OnArrive);
 				author.ShowDialog();
 			}
@@ -846,9 +845,9 @@ namespace OMS_Client
 		{
 			if(biz.Shop_authorityBit)
 			{
-				int value = 67;
+				int m_AuthorityMenu_idx = 67;
 
-				OMS_Business.Authority author = new OMS_Business.Authority(value);
+				OMS_Business.Authority author = new OMS_Business.Authority(m_AuthorityMenu_idx);
 				author.Author += new OMS_Business.AuthorityHandler(OnArrive);
 				author.ShowDialog();
 			}

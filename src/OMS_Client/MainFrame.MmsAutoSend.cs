@@ -47,12 +47,11 @@ namespace OMS_Client
 
 				int MmsAutoSendBirth_authorMember = (int)row["MmsAutoSendBirth_authorMember"];
 
-				string resultHp = row["MmsAutoSendBirth_shopTel"].ToString();
+				string shopTel = row["MmsAutoSendBirth_shopTel"].ToString();
 
 				bool sendResult = false;
 
-				string ResultTime = string.Empty;
-                ResultTime = DateTime.Now.ToShortDateString() + " " + row["MmsAutoSendBirth_excuteTime"].ToString();
+				string sendTime = DateTime.Now.ToShortDateString() + " " + row["MmsAutoSendBirth_excuteTime"].ToString();
 
                 int Not_SendResult = 0;
 				foreach(DataRow r in dsCustomer.Tables["dtCustomer"].Rows)
@@ -84,8 +83,8 @@ namespace OMS_Client
 					 sendResult = sms.SetMmsMessageGreatSending(row["AuthorGroup_name"].ToString(),
                         _Message,
                         row["Shop_id"].ToString(),
-						resultHp,
-						ResultTime,
+						shopTel,
+						sendTime,
 						MmsAutoSendBirth_authorMember.ToString(),
                         (int)r["Customer_idx"],
                         r["Customer_mobile"].ToString(),
@@ -100,12 +99,12 @@ namespace OMS_Client
 
                 if (dsCustomer.Tables["dtCustomer"].Rows.Count > 0)
                 {
-                    string fileName = "생일 자료 MMS 문자메세지 " + dsCustomer.Tables["dtCustomer"].Rows.Count.ToString() + "콜수 " + row["MmsAutoSendBirth_sendType"].ToString() + " 발송완료-생일자동발송-";
+                    string logMessage = "생일 자료 MMS 문자메세지 " + dsCustomer.Tables["dtCustomer"].Rows.Count.ToString() + "콜수 " + row["MmsAutoSendBirth_sendType"].ToString() + " 발송완료-생일자동발송-";
                     sms.SetMmsMessageGreatSending(row["AuthorGroup_name"].ToString(),
-                                fileName,
+                                logMessage,
                                 row["Shop_id"].ToString(),
-                        resultHp,
-                        ResultTime,
+                        shopTel,
+                        sendTime,
                         MmsAutoSendBirth_authorMember.ToString(),
                                 0,
                                 row["MmsAutoSendBirth_resultHp"].ToString().Replace("-", ""),
@@ -166,12 +165,11 @@ namespace OMS_Client
 
 				int MmsAutoSendSupply_authorMember = (int)row["MmsAutoSendSupply_authorMember"];
 
-				string resultHp = row["MmsAutoSendSupply_shopTel"].ToString();
+				string shopTel = row["MmsAutoSendSupply_shopTel"].ToString();
 
 				bool sendResult = false;
 
-				string ResultTime = string.Empty;
-                ResultTime = DateTime.Now.ToShortDateString() + " " + row["MmsAutoSendSupply_excuteTime"].ToString();
+				string sendTime = DateTime.Now.ToShortDateString() + " " + row["MmsAutoSendSupply_excuteTime"].ToString();
 
                 int Not_SendResult = 0;
                 foreach (DataRow r in dsCustomer.Tables["dtCustomer"].Rows)
@@ -203,8 +201,8 @@ namespace OMS_Client
                     sendResult = sms.SetMmsMessageGreatSending(row["AuthorGroup_name"].ToString(),
                         _Message,
                         row["Shop_id"].ToString(),
-                        resultHp,
-                        ResultTime,
+                        shopTel,
+                        sendTime,
                         MmsAutoSendSupply_authorMember.ToString(),
                         (int)r["Customer_idx"],
                         r["Customer_mobile"].ToString(),
@@ -219,12 +217,12 @@ namespace OMS_Client
 
                 if (dsCustomer.Tables["dtCustomer"].Rows.Count > 0)
                 {
-                    string fileName = "납품일 MMS 문자메세지 " + row["MmsAutoSendSupply_excuteDay"].ToString() + "일 경과 자료 " + row["MmsAutoSendSupply_sendType"].ToString() + " 문자메세지 " + dsCustomer.Tables["dtCustomer"].Rows.Count.ToString() + "콜수 발송완료-납품일자동발송-";
+                    string logMessage = "납품일 MMS 문자메세지 " + row["MmsAutoSendSupply_excuteDay"].ToString() + "일 경과 자료 " + row["MmsAutoSendSupply_sendType"].ToString() + " 문자메세지 " + dsCustomer.Tables["dtCustomer"].Rows.Count.ToString() + "콜수 발송완료-납품일자동발송-";
                     sms.SetMmsMessageGreatSending(row["AuthorGroup_name"].ToString(),
-                        fileName,
+                        logMessage,
                         row["Shop_id"].ToString(),
-                        resultHp,
-                        ResultTime,
+                        shopTel,
+                        sendTime,
                         MmsAutoSendSupply_authorMember.ToString(),
                         0,
                         row["MmsAutoSendSupply_resultHp"].ToString().Replace("-", ""),
@@ -296,12 +294,11 @@ namespace OMS_Client
 
 					int MmsAutoSendVisit6_authorMember = (int)row["MmsAutoSendVisit6_authorMember"];
 
-					string resultHp = row["MmsAutoSendVisit6_shopTel"].ToString();
+					string shopTel = row["MmsAutoSendVisit6_shopTel"].ToString();
 
 					bool sendResult = false;
 
-					string ResultTime = string.Empty;
-                    ResultTime = DateTime.Now.ToShortDateString() + " " + row["MmsAutoSendVisit6_excuteTime"].ToString();
+					string sendTime = DateTime.Now.ToShortDateString() + " " + row["MmsAutoSendVisit6_excuteTime"].ToString();
 
                     int Not_SendResult = 0;
                     foreach (DataRow r in dsCustomer.Tables["dtCustomer"].Rows)
@@ -333,8 +330,8 @@ namespace OMS_Client
                         sendResult = sms.SetMmsMessageGreatSending(row["AuthorGroup_name"].ToString(),
                             _Message,
                             row["Shop_id"].ToString(),
-                            resultHp,
-                            ResultTime,
+                            shopTel,
+                            sendTime,
                             MmsAutoSendVisit6_authorMember.ToString(),
                             (int)r["Customer_idx"],
                             r["Customer_mobile"].ToString(),
@@ -349,12 +346,12 @@ namespace OMS_Client
 
                     if (dsCustomer.Tables["dtCustomer"].Rows.Count > 0)
                     {
-                        string fileName = "6개월 이전 방문 고객 자료 MMS 문자메세지 " + dsCustomer.Tables["dtCustomer"].Rows.Count.ToString() + "콜수 " + row["MmsAutoSendVisit6_sendType"].ToString() + " 발송완료-6개월방문자동발송-";
+                        string logMessage = "6개월 이전 방문 고객 자료 MMS 문자메세지 " + dsCustomer.Tables["dtCustomer"].Rows.Count.ToString() + "콜수 " + row["MmsAutoSendVisit6_sendType"].ToString() + " 발송완료-6개월방문자동발송-";
                         sms.SetMmsMessageGreatSending(row["AuthorGroup_name"].ToString(),
-                            fileName,
+                            logMessage,
                             row["Shop_id"].ToString(),
-                            resultHp,
-                            ResultTime,
+                            shopTel,
+                            sendTime,
                             MmsAutoSendVisit6_authorMember.ToString(),
                             0,
                             row["MmsAutoSendVisit6_resultHp"].ToString().Replace("-", ""),
@@ -425,12 +422,11 @@ namespace OMS_Client
 
 					int MmsAutoSendVisit12_authorMember = (int)row["MmsAutoSendVisit12_authorMember"];
 
-					string resultHp = row["MmsAutoSendVisit12_shopTel"].ToString();
+					string shopTel = row["MmsAutoSendVisit12_shopTel"].ToString();
 
 					bool sendResult = false;
 
-					string ResultTime = string.Empty;
-                    ResultTime = DateTime.Now.ToShortDateString() + " " + row["MmsAutoSendVisit12_excuteTime"].ToString();
+					string sendTime = DateTime.Now.ToShortDateString() + " " + row["MmsAutoSendVisit12_excuteTime"].ToString();
 
                     int Not_SendResult = 0;
                     foreach (DataRow r in dsCustomer.Tables["dtCustomer"].Rows)
@@ -462,8 +458,8 @@ namespace OMS_Client
                         sendResult = sms.SetMmsMessageGreatSending(row["AuthorGroup_name"].ToString(),
                             _Message,
                             row["Shop_id"].ToString(),
-                            resultHp,
-                            ResultTime,
+                            shopTel,
+                            sendTime,
                             MmsAutoSendVisit12_authorMember.ToString(),
                             (int)r["Customer_idx"],
                             r["Customer_mobile"].ToString(),
@@ -478,12 +474,12 @@ namespace OMS_Client
 
                     if (dsCustomer.Tables["dtCustomer"].Rows.Count > 0)
                     {
-                        string fileName = "12개월 이전 방문 고객 자료 MMS 문자메세지 " + dsCustomer.Tables["dtCustomer"].Rows.Count.ToString() + "콜수 " + row["MmsAutoSendVisit12_sendType"].ToString() + " 발송완료-12개월방문자동발송-";
+                        string logMessage = "12개월 이전 방문 고객 자료 MMS 문자메세지 " + dsCustomer.Tables["dtCustomer"].Rows.Count.ToString() + "콜수 " + row["MmsAutoSendVisit12_sendType"].ToString() + " 발송완료-12개월방문자동발송-";
                         sms.SetMmsMessageGreatSending(row["AuthorGroup_name"].ToString(),
-                            fileName,
+                            logMessage,
                             row["Shop_id"].ToString(),
-                            resultHp,
-                            ResultTime,
+                            shopTel,
+                            sendTime,
                             MmsAutoSendVisit12_authorMember.ToString(),
                             0,
                             row["MmsAutoSendVisit12_resultHp"].ToString().Replace("-", ""),

@@ -156,14 +156,14 @@ namespace OMS_Client
 		// 온라인 상태라는걸보여줌 thread
 		private void GetOnlineStartThread()
 		{
-			System.Threading.Thread t = new System.Threading.Thread(new System.Threading.ThreadStart(OnlineStart2));
+			System.Threading.Thread t = new System.Threading.Thread(new System.Threading.ThreadStart(OnlineStart));
 			t.IsBackground = true;
 			t.Name = "OMS_Online";
 			t.Start();
 		}
 
 		// 온라인 상태라는걸보여줌 method
-		private void OnlineStart2()
+		private void OnlineStart()
 		{
 			while (true) 
 			{
@@ -209,11 +209,8 @@ namespace OMS_Client
 			}
 			else
 			{
-				if(!m_bit)
-				{
-					SetStatusBarPanelOnline("서버≠오프라인");
-					this.Invoke(new MethodInvoker(delegate { pictureBox1.ImageLocation = Application.StartupPath + "\\N3.gif"; }));
-				}
+				SetStatusBarPanelOnline("서버≠오프라인");
+				this.Invoke(new MethodInvoker(delegate { pictureBox1.ImageLocation = Application.StartupPath + "\\N3.gif"; }));
 			}
 			m_NoticeTick++;
 			if(m_NoticeTick == 180)
@@ -224,10 +221,10 @@ namespace OMS_Client
 		}
 
 		// 서버-온라인 을 상태바에 표시
-		private void SetStatusBarPanelOnline(string m_bit)
+		private void SetStatusBarPanelOnline(string m_OnlineText)
 		{
 			// 상태바의 온라인 영역에 표시(UI 스레드에서)
-			this.Invoke(new MethodInvoker(delegate { statusBar_OMS.Panels[2].Text = m_bit; }));
+			this.Invoke(new MethodInvoker(delegate { statusBar_OMS.Panels[2].Text = m_OnlineText; }));
 		}
 
 
@@ -236,51 +233,48 @@ namespace OMS_Client
 			OMS_Business.IniProcess m_ini = new OMS_Business.IniProcess();
             
             // 최초 설치 될때 초기화 되는 경로에서 확인함
-			string m_iniPath1 = Application.StartupPath+ "\\" + System.Configuration.ConfigurationSettings.AppSettings["versionPath"];
+			string m_versionPath = Application.StartupPath+ "\\" + System.Configuration.ConfigurationSettings.AppSettings["versionPath"];
 			// 디비버전체크시 체크할 버전파일 읽기
-			string sShopFilePath = m_iniPath1;
-		
-			string m_version;
-			m_version = m_ini.IniReadValue("Version", string.Format("OMS_Client.exe"), sShopFilePath);
+			string m_version = m_ini.IniReadValue("Version", "OMS_Client.exe", m_versionPath);
 			statusBar_OMS.Panels[1].Text = "VER " + m_version;
 
 		}	
 		// 버튼키 체계로 변경
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
 		{
-			if(msg.WParam.ToInt32() == 117) // F6 방문예정고객검색
+			if(msg.WParam.ToInt32() == (int)Keys.F6) // F6 방문예정고객검색
 			{
 				customer_Visit_form1.ExeCustomerSelect();
 			}
-			if(msg.WParam.ToInt32() == 116) // F5 영수증작성(판매)
+			if(msg.WParam.ToInt32() == (int)Keys.F5) // F5 영수증작성(판매)
 			{
 				menuCustomerInsert.PerformClick();
 			}
-			if(msg.WParam.ToInt32() == 27) // esc 화면새로고침
+			if(msg.WParam.ToInt32() == (int)Keys.Escape) // esc 화면새로고침
 			{
 				System.Windows.Forms.SendKeys.Send("{F5}");
 			}
-			if(msg.WParam.ToInt32() == 114) // F3 간편판매
+			if(msg.WParam.ToInt32() == (int)Keys.F3) // F3 간편판매
 			{
 				menuSimpleSale.PerformClick();
 			}
-			if(msg.WParam.ToInt32() == 122) // F11 매장회계
+			if(msg.WParam.ToInt32() == (int)Keys.F11) // F11 매장회계
 			{
 				menuAccount.PerformClick();
 			}
-			if(msg.WParam.ToInt32() == 112) // F1 외상출고
+			if(msg.WParam.ToInt32() == (int)Keys.F1) // F1 외상출고
 			{
 				menuCreditSell.PerformClick();
 			}
-			if(msg.WParam.ToInt32() == 113) // F2 전주처방입력
+			if(msg.WParam.ToInt32() == (int)Keys.F2) // F2 전주처방입력
 			{
 				menuPreviousPower.PerformClick();
 			}
-			if(msg.WParam.ToInt32() == 120) // F9 도수확인서 인쇄
+			if(msg.WParam.ToInt32() == (int)Keys.F9) // F9 도수확인서 인쇄
 			{
 				menuCheobangPrint.PerformClick();
 			}
-			if(msg.WParam.ToInt32() == 121) // F10 용수확인서 인쇄
+			if(msg.WParam.ToInt32() == (int)Keys.F10) // F10 용수확인서 인쇄
 			{
 				menuYongsuPrint.PerformClick();
 			}
@@ -413,9 +407,9 @@ namespace OMS_Client
 			{
 				// 권한 거쳐서 오픈
 				int m_AuthorityMenu_idx = 20;
-				OMS_Business.Authority m_bit = new Authority(m_AuthorityMenu_idx);
-				m_bit.Author += new AuthorityHandler(OnArrive);
-				m_bit.ShowDialog();
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
+				a_form.Author += new AuthorityHandler(OnArrive);
+				a_form.ShowDialog();
 			}
 			else
 			{
@@ -736,9 +730,9 @@ namespace OMS_Client
 			if(biz.Shop_authorityBit)
 			{
 				int m_AuthorityMenu_idx = 5;
-				OMS_Business.Authority m_bit = new Authority(m_AuthorityMenu_idx);
-				m_bit.Author += new AuthorityHandler(OnArrive);
-				m_bit.ShowDialog();
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
+				a_form.Author += new AuthorityHandler(OnArrive);
+				a_form.ShowDialog();
 			}
 			else
 			{
@@ -764,9 +758,9 @@ namespace OMS_Client
 			if(biz.Shop_authorityBit)
 			{
 				int m_AuthorityMenu_idx = 16;
-				OMS_Business.Authority m_bit = new Authority(m_AuthorityMenu_idx);
-				m_bit.Author += new AuthorityHandler(OnArrive);
-				m_bit.ShowDialog();
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
+				a_form.Author += new AuthorityHandler(OnArrive);
+				a_form.ShowDialog();
 			}
 			else
 			{
@@ -792,9 +786,9 @@ namespace OMS_Client
 			if(biz.Shop_authorityBit)
 			{
 				int m_AuthorityMenu_idx = 12;
-				OMS_Business.Authority m_bit = new Authority(m_AuthorityMenu_idx);
-				m_bit.Author += new AuthorityHandler(OnArrive);
-				m_bit.ShowDialog();
+				OMS_Business.Authority a_form = new Authority(m_AuthorityMenu_idx);
+				a_form.Author += new AuthorityHandler(OnArrive);
+				a_form.ShowDialog();
 			}
 			else
 			{

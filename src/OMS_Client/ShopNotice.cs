@@ -103,16 +103,16 @@ namespace OMS_Client
         private void SetMemberWhoAuthority()
         {
             OMS_Business.SystemInfomation si = new OMS_Business.SystemInfomation();
-            string Win32_comjang = null;
+            string Win32_operatingSystem = null;
             string Win32_csname = null;
-            si.GetOperating(out Win32_comjang, out Win32_csname);
+            si.GetOperating(out Win32_operatingSystem, out Win32_csname);
             biz.c_Csname = Win32_csname;
 
             string m_MacAddress = si.GetMacAddress();
             string m_IpAddress = si.GetIpAddress(Win32_csname);
             biz.c_IpAddress = m_IpAddress;
             OMS_Client.AuthorityOMS.Author author = new OMS_Client.AuthorityOMS.Author();
-            author.SetShopNoticeOpenList(mt.AuthorityGroup, this.m_ShopNotice_idx, biz.Author_Member_idx, biz.Shop_idx, Win32_comjang, Win32_csname, m_MacAddress, m_IpAddress);
+            author.SetShopNoticeOpenList(mt.AuthorityGroup, this.m_ShopNotice_idx, biz.Author_Member_idx, biz.Shop_idx, Win32_operatingSystem, Win32_csname, m_MacAddress, m_IpAddress);
             this.GetOnSend();
             this.Close();
         }

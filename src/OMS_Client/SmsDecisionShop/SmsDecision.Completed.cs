@@ -3440,12 +3440,3 @@ namespace OMS_Client.SmsDecisionShop {
         }
     }
 }
-
-namespace OMS_SettingUp.SmsDecisionShop {
-    
-    /// <summary>
-    /// OMS_SettingUp 쪽에서 보는 같은 SmsDecision 웹 서비스
-    /// </summary>
-    public class SmsDecision : OMS_Client.SmsDecisionShop.SmsDecision {
-    }
-}
