@@ -82,10 +82,10 @@ namespace OMS_Client
 			//그룹상품조회 메뉴활성화 확인
 			SetMenuGroupGoodsSearchSetting();
 			
-			//콜스타서버살아있는제 확인값 등록의 요청
+			//콜스타 장치(직렬 포트)가 있으면 콜스타 메뉴 보이기
 			SetCallStarAutoDetectDevice();
 
-			//웹관리사설링크 미드로우비트 체크
+			//매장 DB 서버 컴퓨터이면 웹관리 링크 메뉴 보이기
 			if (biz.GetServerState)
 			{     
 				this.menuItem37.Visible = true;
@@ -229,7 +229,7 @@ namespace OMS_Client
 			try
 			{
 				Author author = new Author();
-				DataSet ds = author.GetShopBilling(mt.AuthorityGroup,biz.Shop_idx);  //기능
+				DataSet ds = author.GetShopBilling(mt.AuthorityGroup,biz.Shop_idx);
 
 				foreach (DataRow dr in ds.Tables["dtShopBilling"].Rows)
 				{
