@@ -184,7 +184,7 @@ namespace OMS_Client
 			try
 			{
 				m_dateBefore = DateTime.Now;
-				m_bit = sc.GetOnlineBit();
+				m_bit = au.GetOnlineBit();
 				m_dateAfter = DateTime.Now;
 			}
 			catch

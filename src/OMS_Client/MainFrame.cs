@@ -224,7 +224,7 @@ namespace OMS_Client {
 		private bool m_backuping = false;
 		private string m_infoPath = System.Windows.Forms.Application.StartupPath + "\\" + System.Configuration.ConfigurationSettings.AppSettings["infoPath"];
 		OMS_Client.SmsDecisionShop.SmsDecision sms = new OMS_Client.SmsDecisionShop.SmsDecision();
-		OMS_Client.OMS_UpdateCheck.AutoUpdate sc = new OMS_Client.OMS_UpdateCheck.AutoUpdate();
+		OMS_Client.OMS_UpdateCheck.AutoUpdate au = new OMS_Client.OMS_UpdateCheck.AutoUpdate();
 		private bool m_ContinueState = true;	// OMS 실행중인지 체크 하는 bool변수───────────────────────────
 
 		public MainFrame() {

@@ -116,7 +116,7 @@ namespace OMS_Client.Tests
 			Assert.StartsWith("서버-온라인(", sb.Panels[2].Text);
 			Assert.Matches(@"N[12]\.gif$", light.ImageLocation);
 
-			Forms.Field<OMS_UpdateCheck.AutoUpdate>(mf, "sc").Url = "http://127.0.0.1:9/";
+			Forms.Field<OMS_UpdateCheck.AutoUpdate>(mf, "au").Url = "http://127.0.0.1:9/";
 			Forms.CallOnThread(mf, "GetOnlineBit");
 			Assert.Equal("서버≠오프라인", sb.Panels[2].Text);
 			Assert.EndsWith("N3.gif", light.ImageLocation);
